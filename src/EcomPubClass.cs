@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace TelviVan
 {
     /// <summary>
@@ -33,5 +35,36 @@ namespace TelviVan
         public static bool _SendEmailAfterInvoice;
         public static bool _AttachInvoice;
         public static bool _SendEmailAfterDispatch;
+
+        /// <summary>
+        /// Reads the one BRANERENConfig row into these fields; the host calls it at start.
+        /// </summary>
+        public static void LoadSettings()
+        {
+            using (LinqSqlFeroxDataContext dbContext = new LinqSqlFeroxDataContext())
+            {
+                BRANERENConfig Config = dbContext.BRANERENConfigs.First();
+                _WebURL = Config.WebURL;
+                _Username = Config.Username;
+                _Password = Config.Password;
+                _APIKey = Config.APIKey;
+                _AdminPanelUser = Config.AdminPanelUser;
+                _AdminPanelPassword = Config.AdminPanelPassword;
+                _AdminPanelURL = Config.AdminPanelURL;
+                _URLOrderGet = Config.URLOrderGet;
+                _URLOrderUpdate = Config.URLOrderUpdate;
+                _FTPURL = Config.FTPURL;
+                _FTPUser = Config.FTPUser;
+                _FTPPassword = Config.FTPPassword;
+                _FTPPort = Config.FTPPort;
+                _EnableAutoUpdate = Config.EnableAutoUpdate;
+                _OrderUpdateInterval = Config.OrderUpdateInterval;
+                _CourierItemCode = Config.CourierItemCode;
+                _SendStatement = Config.SendStatement;
+                _SendEmailAfterInvoice = Config.SendEmailAfterInvoice;
+                _AttachInvoice = Config.AttachInvoice;
+                _SendEmailAfterDispatch = Config.SendEmailAfterDispatch;
+            }
+        }
     }
 }

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using LinqKit;
 using System.Net;
 using System.IO;
 using DevExpress.XtraEditors;
@@ -311,11 +312,11 @@ namespace TelviVan
                             newClient.client_firstname = OrderitemList.client_firstname;
                             newClient.client_lastname = OrderitemList.client_lastname;
                             newClient.EcomID = OrderitemList.order_id;
-                            newClient.FeroxCreated = false;
+                            newClient.MelvinixCreated = false;
                             // The creation and transaction dates are local machine time, not the
                             // order date.
-                            newClient.FeroxCreateDate = System.DateTime.Now;
-                            newClient.FeroxCustomerNumber = "";
+                            newClient.MelvinixCreateDate = System.DateTime.Now;
+                            newClient.MelvinixCustomerNumber = "";
                             newClient.LastOrderID = OrderitemList.order_id;
                             newClient.LastTransactionDate = System.DateTime.Now;
                             newClient.PostalCode = (Arrr.Length >= 3 ? Arrr[2] : "");
@@ -688,7 +689,10 @@ namespace TelviVan
 
             using (LinqSqlFeroxDataContext dbContext = new LinqSqlFeroxDataContext())
             {
-
+                // The same filters as GetOrderList; ByDate has no date here, so it starts at the
+                // earliest date SQL Server's DateTime holds.
+                List<int> ClientOrders = dbContext.BRANERENOrderHeaders.Where(o => o.ECOMClientID == ECOMClientID).Select(o => o.order_id).ToList();
+                OL = GetOrderList(OFO, System.Data.SqlTypes.SqlDateTime.MinValue.Value).Where(x => ClientOrders.Contains(x.ECOMID)).ToList();
             }
 
             return OL;

@@ -1,5 +1,6 @@
-using MelvinixDataLib;
+using FeroxDataLib;
 using System;
+using System.Linq;
 
 namespace TelviVan
 {
@@ -69,6 +70,12 @@ namespace TelviVan
             {
                 try
                 {
+                    using (LinqSqlFeroxDataContext db = new LinqSqlFeroxDataContext())
+                    {
+                        int stored = db.BRANERENOrderHeaders.Count();
+                        WebOrders.AddNewOrdersToFerox();
+                        Count = db.BRANERENOrderHeaders.Count() - stored;
+                    }
                 }
                 catch (TimeoutException )
                 {

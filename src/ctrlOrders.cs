@@ -8,15 +8,291 @@ using System.Net.Security;
 
 using System.ServiceModel;
 
-using D_LIB;
-using FECore;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors;
+using DevExpress.XtraReports.UI;
+using FeroxPrinting.Classes;
+using System.Linq;
 
 namespace TelviVan
 {
     public partial class ctrlOrders : DevExpress.XtraEditors.XtraUserControl
     {
+        /// <summary>
+        /// The shown order is loaded in its own data context, so its lines, client, payment,
+        /// billing and shipping rows come through the header's associations and every edit is
+        /// saved with SubmitChanges. The context is replaced each time an order is shown.
+        /// </summary>
+        private LinqSqlFeroxDataContext dbOrder;
+
+        public ctrlOrders()
+        {
+            InitializeComponent();
+        }
+
+        private BRANERENOrderHeader CurrentOrder
+        {
+            get { return bsOrders.Current as BRANERENOrderHeader; }
+        }
+
+        private void LoadOrderList()
+        {
+            // The radio items run All, Completed, Outstanding, Cancelled, By Date; the enum's order
+            // differs.
+            WebOrders.OrderFilterOptions[] filters = { WebOrders.OrderFilterOptions.All, WebOrders.OrderFilterOptions.Completed, WebOrders.OrderFilterOptions.Outstanding, WebOrders.OrderFilterOptions.Cancelled, WebOrders.OrderFilterOptions.ByDate };
+            bsOrdersList.DataSource = WebOrders.GetOrderList(filters[Math.Max(rgFilter.SelectedIndex, 0)], dtFromDate.DateTime);
+            ShowFocusedOrder();
+        }
+
+        private void ShowFocusedOrder()
+        {
+            WebOrders.OrdersList row = gvOrders.GetFocusedRow() as WebOrders.OrdersList;
+            ShowOrder(row == null ? 0 : row.ECOMID);
+        }
+
+        private void ShowOrder(int OrderID)
+        {
+            if (dbOrder != null)
+            {
+                dbOrder.Dispose();
+            }
+            dbOrder = new LinqSqlFeroxDataContext();
+            BRANERENOrderHeader order = dbOrder.BRANERENOrderHeaders.Where(x => x.order_id == OrderID).FirstOrDefault();
+            bsOrders.DataSource = (object)order ?? typeof(BRANERENOrderHeader);
+            bsOrderLines.DataSource = order == null ? (object)typeof(BRANERENOrderLine) : order.BRANERENOrderLines;
+            bsClients.DataSource = order == null ? (object)typeof(BRANERENClient) : order.BRANERENClient;
+            bsPaymentInfo.DataSource = order == null ? (object)typeof(BRANERENPaymentInfo) : order.BRANERENPaymentInfos;
+            bsBillingDetail.DataSource = order == null ? (object)typeof(BRANERENBillingDetail) : order.BRANERENBillingDetails;
+            bsShippingDetail.DataSource = order == null ? (object)typeof(BRANERENShippingDetail) : order.BRANERENShippingDetails;
+            bsShippingAddress.DataSource = order == null ? (object)typeof(BRANERENShippingAddress) : order.BRANERENShippingAddresses;
+        }
+
+        /// <summary>
+        /// Saves the shown order, sends a status to the shop when one is given, and shows the list
+        /// and the order again. The shop call stores the status in its own context, so the order
+        /// is reloaded after it.
+        /// </summary>
+        private void SaveOrder(int SendStatus)
+        {
+            BRANERENOrderHeader order = CurrentOrder;
+            bsOrders.EndEdit();
+            dbOrder.SubmitChanges();
+            if (SendStatus != 0)
+            {
+                WebOrders.UpdateOrderStatus(order.order_id, SendStatus);
+            }
+            int focused = gvOrders.FocusedRowHandle;
+            LoadOrderList();
+            gvOrders.FocusedRowHandle = focused;
+            ShowOrder(order.order_id);
+        }
+
+        private void MailClient(BRANERENOrderHeader Order, string Body)
+        {
+            if (!bgwMailInvoice.IsBusy && Order.BRANERENClient != null)
+            {
+                lblMailing.Text = "Mailing " + Order.BRANERENClient.client_email + " ...";
+                bgwMailInvoice.RunWorkerAsync(new object[] { Order.order_id, Order.BRANERENClient.client_email, Body });
+            }
+        }
+
+        private void ctrlOrders_Load(object sender, EventArgs e)
+        {
+            bsOrderStatusList.DataSource = WebOrders.TestOrderStatus();
+            LoadOrderList();
+            pgLoadingOrders.Visible = true;
+            bgwLoadingOrders.RunWorkerAsync();
+            tmrUpdate.Interval = EcomPubClass._OrderUpdateInterval * 60000;
+            tmrUpdate.Enabled = EcomPubClass._EnableAutoUpdate;
+        }
+
+        private void rgFilter_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            LoadOrderList();
+        }
+
+        private void gvOrders_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            ShowFocusedOrder();
+        }
+
+        private void gvOrders_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
+        {
+            // A click on another row moves the focus and FocusedRowChanged shows it; a click on the
+            // shown row shows it again as stored.
+            if (e.RowHandle == gvOrders.FocusedRowHandle)
+            {
+                ShowFocusedOrder();
+            }
+        }
+
+        private void gvOrders_RowCellClick(object sender, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e)
+        {
+            // The row click shows the order.
+        }
+
+        private void gcOrders_Click(object sender, EventArgs e)
+        {
+            // The grid's view handles its own clicks.
+        }
+
+        private void gvOrders_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
+        {
+            WebOrders.OrdersList row = e.Row as WebOrders.OrdersList;
+            if (!e.IsGetData || row == null)
+            {
+                return;
+            }
+            switch (e.Column.FieldName)
+            {
+                case "colImgPd":
+                    e.Value = row.IsPaid;
+                    break;
+                case "colInv":
+                    e.Value = row.Invoiced;
+                    break;
+                case "colDisp":
+                    e.Value = row.Dispatched;
+                    break;
+                case "colWarning":
+                    // 0 Low, 1 Normal, 2 Medium, 3 High by days since the order; 4 Completed.
+                    e.Value = row.Dispatched ? 4 : Math.Max(0, Math.Min(3, (DateTime.Today - row.OrderDate.Date).Days));
+                    break;
+            }
+        }
+
+        private void gvOrders_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+        {
+            if (e.Button == System.Windows.Forms.MouseButtons.Right && CurrentOrder != null)
+            {
+                pmOrderProcessing.ShowPopup(System.Windows.Forms.Control.MousePosition);
+            }
+        }
+
+        private void bbtnEditPaymentStatus_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            BRANERENOrderHeader order = CurrentOrder;
+            order.IsPaid = !order.IsPaid;
+            if (order.IsPaid)
+            {
+                order.PaidDate = DateTime.Now;
+            }
+            SaveOrder(order.IsPaid ? (int)WebOrders.OrderStatus.PaymentRecieved : 0);
+        }
+
+        private void bbtnCreateInvoice_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            BRANERENOrderHeader order = CurrentOrder;
+            if (!order.IsPaid || order.Invoiced)
+            {
+                XtraMessageBox.Show("Only a paid order that is not yet invoiced can be invoiced.", "Create Invoice", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                return;
+            }
+            order.InvoiceNumber = FeroxDataLib.InvoiceDL.CreateInvoice(order.order_number, ferox.PubClass.PUserName);
+            order.Invoiced = true;
+            order.ApprovedBy = ferox.PubClass.PUserName;
+            order.ApprovedDate = DateTime.Now;
+            SaveOrder(0);
+            if (EcomPubClass._SendEmailAfterInvoice)
+            {
+                MailClient(CurrentOrder, "Thank you for your order " + order.order_number + ". It has been invoiced under number " + order.InvoiceNumber + ".");
+            }
+        }
+
+        private void bbtnDispatchOrder_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            BRANERENOrderHeader order = CurrentOrder;
+            order.Dispatched = true;
+            order.DispatchedBy = ferox.PubClass.PUserName;
+            order.DeliveryDate = DateTime.Now;
+            SaveOrder(order.ShippingOption == "Collection" ? (int)WebOrders.OrderStatus.ReadyForCollection : (int)WebOrders.OrderStatus.ReadyForCourierCollection);
+            WebOrders.PrintOrderDispatchLabel(order.order_id);
+            if (EcomPubClass._SendEmailAfterDispatch)
+            {
+                MailClient(CurrentOrder, "Your order " + order.order_number + " has been dispatched.");
+            }
+        }
+
+        private void bbtnReprintDispLabel_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            WebOrders.PrintOrderDispatchLabel(CurrentOrder.order_id);
+        }
+
+        private void bbtnCancelOrder_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            CurrentOrder.Cancelled = true;
+            SaveOrder(0);
+        }
+
+        private void bbtnActivateOrder_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            CurrentOrder.Cancelled = false;
+            SaveOrder(0);
+        }
+
+        private void btnUpdateOrder_Click(object sender, EventArgs e)
+        {
+            if (CurrentOrder != null)
+            {
+                SaveOrder(CurrentOrder.OrderStatus);
+            }
+        }
+
+        private void btnPreviewOrder_Click(object sender, EventArgs e)
+        {
+            if (CurrentOrder != null)
+            {
+                WebOrders.PrintOrder(CurrentOrder.order_id, true);
+            }
+        }
+
+        private void btnViewInvoice_Click(object sender, EventArgs e)
+        {
+            if (CurrentOrder != null && CurrentOrder.Invoiced)
+            {
+                new ReportPrintTool(WebOrders.ExportOrder(CurrentOrder.order_id)).ShowPreview();
+            }
+        }
+
+        private void simpleButton1_Click(object sender, EventArgs e)
+        {
+            ShowFocusedOrder();
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            if (!bgwLoadingOrders.IsBusy)
+            {
+                pgLoadingOrders.Visible = true;
+                bgwLoadingOrders.RunWorkerAsync();
+            }
+        }
+
+        private void bgwLoadingOrders_DoWork(object sender, DoWorkEventArgs e)
+        {
+            WebOrders.AddNewOrdersToFerox();
+        }
+
+        private void bgwLoadingOrders_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            pgLoadingOrders.Visible = false;
+            LoadOrderList();
+        }
+
+        private void bgwMailInvoice_DoWork(object sender, DoWorkEventArgs e)
+        {
+            object[] mail = (object[])e.Argument;
+            bool success;
+            WebOrders.EMailOrderDirect(GenPrinting.GetReportParameters(false).CompanyEmail, (string)mail[1], (string)mail[2], out success, (int)mail[0]);
+            e.Result = new object[] { mail[1], success };
+        }
+
+        private void bgwMailInvoice_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            object[] result = (object[])e.Result;
+            lblMailing.Text = ((bool)result[1] ? "Mail sent to " : "Mail could not be sent to ") + result[0];
+        }
+
         /// <summary>
         /// Binds read-only editors to bsOrders and bsPaymentInfo; ECOM reference stays hidden.
         /// </summary>

@@ -1,0 +1,19 @@
+namespace TelviVan.ParcelPefect {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Auth_getSaltResponse", WrapperNamespace="http://tcgweb16931.pperfect.com/soap/EcomSoapService", IsWrapped=true)]
+    public partial class Auth_getSaltResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public Auth_getSalt_Response response;
+        
+        public Auth_getSaltResponse() {
+        }
+        
+        public Auth_getSaltResponse(Auth_getSalt_Response response) {
+            this.response = response;
+        }
+    }
+}

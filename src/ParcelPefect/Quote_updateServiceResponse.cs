@@ -1,0 +1,19 @@
+namespace TelviVan.ParcelPefect {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="Quote_updateServiceResponse", WrapperNamespace="http://tcgweb16931.pperfect.com/soap/EcomSoapService", IsWrapped=true)]
+    public partial class Quote_updateServiceResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="", Order=0)]
+        public Quote_updateService_Response response;
+        
+        public Quote_updateServiceResponse() {
+        }
+        
+        public Quote_updateServiceResponse(Quote_updateService_Response response) {
+            this.response = response;
+        }
+    }
+}

@@ -1,0 +1,475 @@
+// Stand-in for DevExpress.XtraGrid (GridControl, GridView, GridColumn and their event types; not
+// served by any registry), drawn by a read-only System.Windows.Forms.DataGridView.
+// Row handles are the rows as shown (after SortInfo); GetDataSourceRowIndex(handle) is the index in
+// the DataSource list. The focused row follows the Position of a BindingSource DataSource and
+// setting FocusedRowHandle moves that Position. FocusedRowChanged is raised whenever the focused
+// handle or the focused row object changes, including when the list is reset (focus goes to the
+// first row) or emptied (InvalidRowHandle). Unbound columns are filled through
+// CustomUnboundColumnData; a ColumnEdit RepositoryItemImageComboBox shows its item's image.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    public class ViewRepositoryCollection : NotifyCollection<BaseView> { }
+
+    public class GridControl : Control, ISupportInitialize
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        internal readonly DataGridView Grid;
+        object dataSource; string dataMember = "";
+        IBindingList watched; BindingSource watchedBs;
+        BaseView mainView;
+
+        public GridControl()
+        {
+            Size = new Size(400, 200);
+            Grid = new DataGridView
+            {
+                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                AllowUserToResizeRows = false, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect,
+                MultiSelect = false, BackgroundColor = Color.White, AutoGenerateColumns = false,
+                EditMode = DataGridViewEditMode.EditProgrammatically, BorderStyle = BorderStyle.FixedSingle,
+                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
+            };
+            Grid.Click += (s, e) => OnClick(e);
+            Controls.Add(Grid);
+        }
+
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
+        internal ColumnView View => mainView as ColumnView;
+
+        public BaseView MainView
+        {
+            get => mainView;
+            set { mainView = value; if (value != null && value.GridControl != this) value.GridControl = this; }
+        }
+
+        public object DataSource { get => dataSource; set { dataSource = value; Attach(); } }
+        public string DataMember { get => dataMember; set { dataMember = value ?? ""; Attach(); } }
+        public BaseView DefaultView => mainView;
+
+        void Attach()
+        {
+            if (watched != null) watched.ListChanged -= OnListChanged;
+            if (watchedBs != null) watchedBs.PositionChanged -= OnPositionChanged;
+            watched = ListBindingHelper.GetList(dataSource, dataMember) as IBindingList;
+            watchedBs = dataSource as BindingSource;
+            if (watched != null) watched.ListChanged += OnListChanged;
+            if (watchedBs != null) watchedBs.PositionChanged += OnPositionChanged;
+            View?.Rebuild(true);
+        }
+
+        void OnListChanged(object sender, ListChangedEventArgs e) =>
+            View?.Rebuild(e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged);
+        void OnPositionChanged(object sender, EventArgs e) => View?.FollowPosition();
+
+        internal IList List => dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
+        internal BindingSource PositionSource => watchedBs;
+
+        public void RefreshDataSource() => View?.Rebuild(false);
+        public void BeginInit() { }
+        public void EndInit() => View?.Rebuild(true);
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool AllowFocus { get; set; } = true;
+        public bool AllowSize { get; set; } = true;
+        public bool AllowMove { get; set; } = true;
+        public bool FixedWidth { get; set; }
+        public bool ReadOnly { get; set; }
+        public bool ShowCaption { get; set; } = true;
+    }
+
+    public class GridColumn : Component
+    {
+        string fieldName = "", caption; bool visible; int visibleIndex = -1, width = 75;
+        RepositoryItem columnEdit; UnboundColumnType unboundType;
+        internal ColumnView View;
+        void Changed() => View?.ColumnsChanged();
+
+        public string Name { get; set; }
+        public string FieldName { get => fieldName; set { fieldName = value ?? ""; Changed(); } }
+        // Without a Caption the field name is shown with spaces before its capitals.
+        public string Caption { get => caption ?? System.Text.RegularExpressions.Regex.Replace(fieldName, "(?<=[a-z])(?=[A-Z])", " "); set { caption = value; Changed(); } }
+        public string GetCaption() => Caption;
+        public bool Visible { get => visible; set { visible = value; if (!value) visibleIndex = -1; Changed(); } }
+        public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; visible = value >= 0; Changed(); } }
+        public int Width { get => width; set { width = value; Changed(); } }
+        public RepositoryItem ColumnEdit { get => columnEdit; set { columnEdit = value; Changed(); } }
+        public UnboundColumnType UnboundType { get => unboundType; set { unboundType = value; Changed(); } }
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
+
+        public ColumnSortOrder SortOrder
+        {
+            get => View?.SortInfo.FirstOrDefault(s => s.Column == this)?.SortOrder ?? ColumnSortOrder.None;
+            set
+            {
+                if (View == null) return;
+                foreach (var s in View.SortInfo.Where(s => s.Column == this).ToList()) View.SortInfo.Remove(s);
+                if (value != ColumnSortOrder.None) View.SortInfo.Add(new GridColumnSortInfo(this, value));
+            }
+        }
+    }
+
+    public class GridColumnCollection : NotifyCollection<GridColumn>
+    {
+        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
+        public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => c.FieldName == fieldName);
+        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
+    }
+
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridColumn Column { get; }
+        public ColumnSortOrder SortOrder { get; }
+    }
+
+    public class GridColumnSortInfoCollection : NotifyCollection<GridColumnSortInfo> { }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
+        public int PrevFocusedRowHandle { get; }
+        public int FocusedRowHandle { get; }
+    }
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    public class CustomColumnDataEventArgs : EventArgs
+    {
+        public CustomColumnDataEventArgs(GridColumn column, int listSourceRow, object value, bool isGetAction, object row)
+        { Column = column; ListSourceRowIndex = listSourceRow; Value = value; IsGetData = isGetAction; Row = row; }
+        public GridColumn Column { get; }
+        public int ListSourceRowIndex { get; }
+        public object Value { get; set; }
+        public bool IsGetData { get; }
+        public bool IsSetData => !IsGetData;
+        public object Row { get; }
+    }
+    public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
+
+    public class ColumnViewOptionsBehavior { public bool Editable { get; set; } = true; public bool ReadOnly { get; set; } }
+
+    public class BaseView : Component, ISupportInitialize
+    {
+        GridControl gridControl;
+        protected int InitCount;
+        public string Name { get; set; }
+        public GridControl GridControl
+        {
+            get => gridControl;
+            set { gridControl = value; if (value != null && value.MainView != this) value.MainView = this; OnGridControlChanged(); }
+        }
+        protected virtual void OnGridControlChanged() { }
+        public event MouseEventHandler MouseUp;
+        public event MouseEventHandler MouseDown;
+        public event EventHandler Click;
+        public event EventHandler DoubleClick;
+        internal void RaiseMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
+        internal void RaiseMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
+        internal void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
+        internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
+        public void BeginInit() => InitCount++;
+        public virtual void EndInit() => InitCount = Math.Max(0, InitCount - 1);
+    }
+
+    public class ColumnView : BaseView
+    {
+        readonly List<object> rows = new List<object>();
+        readonly List<int> sourceIndex = new List<int>();
+        List<GridColumn> shownColumns = new List<GridColumn>();
+        int focused = GridControl.InvalidRowHandle;
+        object focusedRow;
+        bool syncing, hooked;
+
+        public ColumnView()
+        {
+            Columns.Changed += (s, e) => { foreach (var c in Columns) c.View = this; ColumnsChanged(); };
+            SortInfo.Changed += (s, e) => ColumnsChanged();
+        }
+
+        public GridColumnCollection Columns { get; } = new GridColumnCollection();
+        public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
+        public ColumnViewOptionsBehavior OptionsBehavior { get; } = new ColumnViewOptionsBehavior();
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event CustomColumnDataEventHandler CustomUnboundColumnData;
+
+        public int RowCount => rows.Count;
+        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count;
+        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
+        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? rows[rowHandle] : null;
+        public object GetFocusedRow() => GetRow(focused);
+        public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? sourceIndex[rowHandle] : -1;
+        public int GetRowHandle(int dataSourceIndex) { int h = sourceIndex.IndexOf(dataSourceIndex); return h >= 0 ? h : GridControl.InvalidRowHandle; }
+        public object GetRowCellValue(int rowHandle, GridColumn column) => IsValidRowHandle(rowHandle) && column != null ? ValueOf(rowHandle, column) : null;
+        public object GetRowCellValue(int rowHandle, string fieldName) => GetRowCellValue(rowHandle, Columns[fieldName]) ?? FieldOf(GetRow(rowHandle), fieldName);
+        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focused, fieldName);
+        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focused, column);
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => IsValidRowHandle(rowHandle) ? Convert.ToString(CellOf(rowHandle, column)) : "";
+
+        public int FocusedRowHandle { get => focused; set => SetFocused(value, true); }
+        public void RefreshData() => Rebuild(false);
+        public void MoveFirst() => SetFocused(0, true);
+        public void MoveNext() => SetFocused(focused + 1, true);
+        public void MovePrev() => SetFocused(focused - 1, true);
+        public void MoveLast() => SetFocused(rows.Count - 1, true);
+
+        public override void EndInit() { base.EndInit(); if (InitCount == 0) Rebuild(true); }
+        protected override void OnGridControlChanged() { hooked = false; Rebuild(true); }
+        internal void ColumnsChanged() { if (InitCount == 0) Rebuild(false); }
+
+        object FieldOf(object row, string field)
+        {
+            if (row == null || string.IsNullOrEmpty(field)) return null;
+            var props = TypeDescriptor.GetProperties(row);
+            var pd = props.Find(field, false) ?? props.Find(field, true);
+            return pd?.GetValue(row);
+        }
+
+        object ValueOf(int handle, GridColumn col)
+        {
+            if (col.UnboundType == UnboundColumnType.Bound) return FieldOf(rows[handle], col.FieldName);
+            var e = new CustomColumnDataEventArgs(col, sourceIndex[handle], null, true, rows[handle]);
+            CustomUnboundColumnData?.Invoke(this, e);
+            return e.Value;
+        }
+
+        static readonly Bitmap NoImage = new Bitmap(1, 1);
+        object CellOf(int handle, GridColumn col)
+        {
+            object v = ValueOf(handle, col);
+            if (col.ColumnEdit is RepositoryItemImageComboBox ic) return ic.GetImage(v) ?? (object)NoImage;
+            if (v == null || v is DBNull) return "";
+            if (col.DisplayFormat.FormatType != FormatType.None) return col.DisplayFormat.Format(v);
+            if (v is DateTime d) return d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString("g");
+            return Convert.ToString(v);
+        }
+
+        static int CompareValues(object a, object b)
+        {
+            if (a == null || a is DBNull) return b == null || b is DBNull ? 0 : -1;
+            if (b == null || b is DBNull) return 1;
+            try { return Comparer.Default.Compare(a, b); } catch (ArgumentException) { return string.CompareOrdinal(a.ToString(), b.ToString()); }
+        }
+
+        void Hook()
+        {
+            var gc = GridControl;
+            if (hooked || gc == null) return;
+            hooked = true;
+            var g = gc.Grid;
+            g.CurrentCellChanged += (s, e) => { if (!syncing && g.CurrentCell != null) SetFocused(g.CurrentCell.RowIndex, true); };
+            g.CellMouseDown += (s, e) => { if (e.Button == MouseButtons.Right && e.RowIndex >= 0) SetFocused(e.RowIndex, true); };
+            g.CellMouseClick += (s, e) => { if (e.RowIndex >= 0) OnRowClick(Mouse(g, e, 1), e.RowIndex, e.ColumnIndex >= 0 && e.ColumnIndex < shownColumns.Count ? shownColumns[e.ColumnIndex] : null); };
+            g.CellMouseDoubleClick += (s, e) => { if (e.RowIndex >= 0) OnRowClick(Mouse(g, e, 2), e.RowIndex, e.ColumnIndex >= 0 && e.ColumnIndex < shownColumns.Count ? shownColumns[e.ColumnIndex] : null); };
+            g.MouseUp += (s, e) => RaiseMouseUp(e);
+            g.MouseDown += (s, e) => RaiseMouseDown(e);
+            g.Click += (s, e) => RaiseClick(e);
+            g.DoubleClick += (s, e) => RaiseDoubleClick(e);
+        }
+
+        static MouseEventArgs Mouse(DataGridView g, DataGridViewCellMouseEventArgs e, int clicks)
+        {
+            var cell = g.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            return new MouseEventArgs(e.Button, clicks, cell.X + e.X, cell.Y + e.Y, e.Delta);
+        }
+
+        protected virtual void OnRowClick(MouseEventArgs e, int rowHandle, GridColumn column) { }
+        protected virtual void ApplyLooks(DataGridView g) { }
+
+        // Re-reads the list, sorts it, refills the grid and re-syncs the focused row.
+        internal void Rebuild(bool reset)
+        {
+            var gc = GridControl;
+            if (gc == null || gc.MainView != this || InitCount > 0) return;
+            Hook();
+            var list = gc.List;
+            object keep = focusedRow;
+            rows.Clear(); sourceIndex.Clear();
+            if (list != null) for (int i = 0; i < list.Count; i++) { rows.Add(list[i]); sourceIndex.Add(i); }
+            var sorts = SortInfo.Where(s => s.SortOrder != ColumnSortOrder.None && s.Column != null).ToList();
+            if (sorts.Count > 0 && rows.Count > 1)
+            {
+                var order = Enumerable.Range(0, rows.Count).ToList();
+                var keys = order.Select(h => sorts.Select(s => ValueOf(h, s.Column)).ToArray()).ToList();
+                order.Sort((x, y) =>
+                {
+                    for (int k = 0; k < sorts.Count; k++)
+                    {
+                        int c = CompareValues(keys[x][k], keys[y][k]);
+                        if (c != 0) return sorts[k].SortOrder == ColumnSortOrder.Descending ? -c : c;
+                    }
+                    return x.CompareTo(y);
+                });
+                var r2 = order.Select(i => rows[i]).ToList(); var s2 = order.Select(i => sourceIndex[i]).ToList();
+                rows.Clear(); rows.AddRange(r2); sourceIndex.Clear(); sourceIndex.AddRange(s2);
+            }
+            Fill(gc.Grid);
+            int target = rows.Count == 0 ? GridControl.InvalidRowHandle
+                : !reset && keep != null && rows.IndexOf(keep) >= 0 ? rows.IndexOf(keep)
+                : !reset && IsValidRowHandle(focused) ? focused : 0;
+            SetFocused(target, true, force: true);
+        }
+
+        void Fill(DataGridView g)
+        {
+            syncing = true;
+            try
+            {
+                var cols = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex).ToList();
+                g.Rows.Clear();
+                if (!cols.SequenceEqual(shownColumns) || g.Columns.Count != cols.Count)
+                {
+                    g.Columns.Clear();
+                    foreach (var c in cols)
+                    {
+                        DataGridViewColumn dc = c.ColumnEdit is RepositoryItemImageComboBox
+                            ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Normal }
+                            : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                        dc.SortMode = DataGridViewColumnSortMode.NotSortable;
+                        if (c.OptionsColumn.FixedWidth) { dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.None; dc.Width = Math.Max(16, c.Width); }
+                        else { dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill; dc.FillWeight = Math.Max(1, c.Width); dc.MinimumWidth = 16; }
+                        if (c.DisplayFormat.FormatType == FormatType.Numeric) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                        g.Columns.Add(dc);
+                    }
+                    shownColumns = cols;
+                }
+                for (int i = 0; i < cols.Count; i++) g.Columns[i].HeaderText = cols[i].OptionsColumn.ShowCaption ? cols[i].Caption : "";
+                ApplyLooks(g);
+                if (cols.Count > 0)
+                    for (int h = 0; h < rows.Count; h++) g.Rows.Add(cols.Select(c => CellOf(h, c)).ToArray());
+            }
+            finally { syncing = false; }
+        }
+
+        internal void FollowPosition()
+        {
+            var bs = GridControl?.PositionSource;
+            if (syncing || bs == null) return;
+            SetFocused(sourceIndex.IndexOf(bs.Position), true);
+        }
+
+        void SetFocused(int handle, bool raise, bool force = false)
+        {
+            handle = rows.Count == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(handle, rows.Count - 1));
+            int prev = focused;
+            object row = GetRow(handle);
+            bool changed = prev != handle || !ReferenceEquals(row, focusedRow);
+            if (!changed && !force) return;
+            focused = handle; focusedRow = row;
+            syncing = true;
+            try
+            {
+                var g = GridControl?.Grid;
+                if (g != null && IsValidRowHandle(handle) && handle < g.Rows.Count && g.Columns.Count > 0)
+                {
+                    try { g.CurrentCell = g.Rows[handle].Cells[0]; g.Rows[handle].Selected = true; } catch (InvalidOperationException) { }
+                }
+                var bs = GridControl?.PositionSource;
+                if (bs != null && IsValidRowHandle(handle) && bs.Position != sourceIndex[handle]) bs.Position = sourceIndex[handle];
+            }
+            finally { syncing = false; }
+            if (changed && raise) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+
+    public class RowClickEventArgs : MouseEventArgs
+    {
+        public RowClickEventArgs(MouseEventArgs me, int rowHandle) : base(me.Button, me.Clicks, me.X, me.Y, me.Delta) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+        public bool Handled { get; set; }
+    }
+    public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
+
+    public class RowCellClickEventArgs : MouseEventArgs
+    {
+        public RowCellClickEventArgs(MouseEventArgs me, int rowHandle, GridColumn column, object cellValue) : base(me.Button, me.Clicks, me.X, me.Y, me.Delta)
+        { RowHandle = rowHandle; Column = column; CellValue = cellValue; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object CellValue { get; }
+        public bool Handled { get; set; }
+    }
+    public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
+
+    public class GridOptionsView
+    {
+        public bool ShowGroupPanel { get; set; } = true;
+        public bool EnableAppearanceEvenRow { get; set; }
+        public bool EnableAppearanceOddRow { get; set; }
+        public bool ColumnAutoWidth { get; set; } = true;
+        public bool ShowIndicator { get; set; } = true;
+    }
+    public class GridOptionsSelection { public bool EnableAppearanceFocusedCell { get; set; } = true; public bool MultiSelect { get; set; } }
+
+    public class GridViewAppearances
+    {
+        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
+        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
+        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
+        public AppearanceObject Row { get; } = new AppearanceObject();
+        public AppearanceObject EvenRow { get; } = new AppearanceObject();
+        public AppearanceObject OddRow { get; } = new AppearanceObject();
+        public AppearanceObject TopNewRow { get; } = new AppearanceObject();
+        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
+    }
+
+    public class GridView : ColumnView
+    {
+        public GridView() { }
+        public GridView(GridControl gridControl) { GridControl = gridControl; }
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public event RowClickEventHandler RowClick;
+        public event RowCellClickEventHandler RowCellClick;
+
+        protected override void OnRowClick(MouseEventArgs e, int rowHandle, GridColumn column)
+        {
+            if (column != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, rowHandle, column, GetRowCellValue(rowHandle, column)));
+            RowClick?.Invoke(this, new RowClickEventArgs(e, rowHandle));
+        }
+
+        protected override void ApplyLooks(DataGridView g)
+        {
+            var f = Appearance.FocusedRow;
+            g.DefaultCellStyle.SelectionBackColor = f.Options.UseBackColor && !f.BackColor.IsEmpty ? f.BackColor : SystemColors.Highlight;
+            g.DefaultCellStyle.SelectionForeColor = f.Options.UseForeColor && !f.ForeColor.IsEmpty ? f.ForeColor : SystemColors.HighlightText;
+            g.AlternatingRowsDefaultCellStyle.BackColor = OptionsView.EnableAppearanceEvenRow ? Color.FromArgb(245, 247, 250) : Color.Empty;
+        }
+    }
+}
