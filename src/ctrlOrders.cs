@@ -40,8 +40,7 @@ namespace TelviVan
             // The radio items run All, Completed, Outstanding, Cancelled, By Date; the enum's order
             // differs.
             WebOrders.OrderFilterOptions[] filters = { WebOrders.OrderFilterOptions.All, WebOrders.OrderFilterOptions.Completed, WebOrders.OrderFilterOptions.Outstanding, WebOrders.OrderFilterOptions.Cancelled, WebOrders.OrderFilterOptions.ByDate };
-            bsOrdersList.DataSource = WebOrders.GetOrderList(filters[Math.Max(rgFilter.SelectedIndex, 0)], dtFromDate.DateTime);
-            ShowFocusedOrder();
+            bsOrdersList.DataSource = WebOrders.GetOrderList(filters[rgFilter.SelectedIndex], dtFromDate.DateTime);
         }
 
         private void ShowFocusedOrder()
@@ -68,28 +67,25 @@ namespace TelviVan
         }
 
         /// <summary>
-        /// Saves the shown order, sends a status to the shop when one is given, and shows the list
-        /// and the order again. The shop call stores the status in its own context, so the order
-        /// is reloaded after it.
+        /// Saves the shown order, sends a status to the shop when one is given, and lists the
+        /// orders again with the same row focused, which shows that row's order from a fresh
+        /// context (the shop call stores the status in a context of its own).
         /// </summary>
         private void SaveOrder(int SendStatus)
         {
-            BRANERENOrderHeader order = CurrentOrder;
-            bsOrders.EndEdit();
             dbOrder.SubmitChanges();
             if (SendStatus != 0)
             {
-                WebOrders.UpdateOrderStatus(order.order_id, SendStatus);
+                WebOrders.UpdateOrderStatus(CurrentOrder.order_id, SendStatus);
             }
             int focused = gvOrders.FocusedRowHandle;
             LoadOrderList();
             gvOrders.FocusedRowHandle = focused;
-            ShowOrder(order.order_id);
         }
 
         private void MailClient(BRANERENOrderHeader Order, string Body)
         {
-            if (!bgwMailInvoice.IsBusy && Order.BRANERENClient != null)
+            if (!bgwMailInvoice.IsBusy)
             {
                 lblMailing.Text = "Mailing " + Order.BRANERENClient.client_email + " ...";
                 bgwMailInvoice.RunWorkerAsync(new object[] { Order.order_id, Order.BRANERENClient.client_email, Body });
@@ -195,7 +191,7 @@ namespace TelviVan
             SaveOrder(0);
             if (EcomPubClass._SendEmailAfterInvoice)
             {
-                MailClient(CurrentOrder, "Thank you for your order " + order.order_number + ". It has been invoiced under number " + order.InvoiceNumber + ".");
+                MailClient(order, "Thank you for your order " + order.order_number + ". It has been invoiced under number " + order.InvoiceNumber + ".");
             }
         }
 
@@ -209,7 +205,7 @@ namespace TelviVan
             WebOrders.PrintOrderDispatchLabel(order.order_id);
             if (EcomPubClass._SendEmailAfterDispatch)
             {
-                MailClient(CurrentOrder, "Your order " + order.order_number + " has been dispatched.");
+                MailClient(order, "Your order " + order.order_number + " has been dispatched.");
             }
         }
 

@@ -241,7 +241,12 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreateInner() => new FlowLayoutPanel { WrapContents = false, Padding = new Padding(0), Margin = new Padding(0) };
 
-        public int SelectedIndex { get => selectedIndex; set => Select(value, false); }
+        // Until one is picked, the selected item is the one whose value equals EditValue.
+        public int SelectedIndex
+        {
+            get => selectedIndex >= 0 ? selectedIndex : Properties.Items.ToList().FindIndex(x => Equals(x.Value, base.EditValue));
+            set => Select(value, false);
+        }
 
         void Select(int value, bool fromUser)
         {
@@ -266,8 +271,7 @@ namespace DevExpress.XtraEditors
         protected override void UpdateView()
         {
             var items = Properties.Items;
-            if (selectedIndex < 0 && items.Count > 0)
-                selectedIndex = items.ToList().FindIndex(x => Equals(x.Value, base.EditValue)); // initial: the item matching EditValue
+            if (selectedIndex < 0) selectedIndex = SelectedIndex;
             if (buttons.Count != items.Count || buttons.Where((b, i) => b.Text != items[i].Description).Any())
             {
                 Inner.Controls.Clear();
