@@ -17,16 +17,15 @@ using DevExpress.XtraReports.UI;
 
 namespace DevExpress.XtraPrinting
 {
-    public enum TextAlignment { TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight }
+    public enum TextAlignment { TopLeft, TopRight }
 
-    public enum ImageExportMode { SingleFile, SingleFilePageByPage }
+    public enum ImageExportMode { SingleFilePageByPage }
 
     public class ImageExportOptions
     {
-        public ImageExportOptions() : this(ImageFormat.Png) { }
         public ImageExportOptions(ImageFormat format) { Format = format; }
-        public ImageFormat Format { get; set; }
-        public ImageExportMode ExportMode { get; set; } = ImageExportMode.SingleFile;
+        public ImageFormat Format { get; }
+        public ImageExportMode ExportMode { get; set; }
         /// <summary>"1", "2-3", "1,3-4"; empty means all pages.</summary>
         public string PageRange { get; set; } = "";
         public int Resolution { get; set; } = 96;
@@ -34,9 +33,6 @@ namespace DevExpress.XtraPrinting
 
     internal static class PageExport
     {
-        static bool IsCenter(TextAlignment a) => a == TextAlignment.TopCenter || a == TextAlignment.MiddleCenter;
-        static bool IsRight(TextAlignment a) => a == TextAlignment.TopRight || a == TextAlignment.MiddleRight;
-
         public static Bitmap RenderPage(XtraReport report, int index, int dpi)
         {
             float s = dpi / 100f;
@@ -50,17 +46,17 @@ namespace DevExpress.XtraPrinting
                 {
                     var r = new RectangleF(b.Rect.X * s, b.Rect.Y * s, b.Rect.Width * s, b.Rect.Height * s);
                     if (b.IsLine)
-                        using (var pen = new Pen(b.Fore, Math.Max(1f, b.LineWidth * dpi / 96f)))
+                        using (var pen = new Pen(Color.Black, Math.Max(1f, b.LineWidth * dpi / 96f)))
                             g.DrawLine(pen, r.Left, r.Top, r.Right, r.Bottom);
                     else if (b.Text == null)
                         using (var brush = new SolidBrush(b.Back)) g.FillRectangle(brush, r);
                     else
                         using (var font = new Font(b.Font.FontFamily, b.Font.SizeInPoints * dpi / 72f, b.Font.Style, GraphicsUnit.Pixel))
-                        using (var brush = new SolidBrush(b.Fore))
+                        using (var brush = new SolidBrush(Color.Black))
                         using (var sf = (StringFormat)StringFormat.GenericTypographic.Clone())
                         {
                             sf.FormatFlags |= StringFormatFlags.NoWrap | StringFormatFlags.NoClip;
-                            sf.Alignment = IsRight(b.Align) ? StringAlignment.Far : IsCenter(b.Align) ? StringAlignment.Center : StringAlignment.Near;
+                            sf.Alignment = b.Align == TextAlignment.TopRight ? StringAlignment.Far : StringAlignment.Near;
                             r.Height *= 2; // libgdiplus drops a line whose box is lower than the font's line spacing
                             g.DrawString(b.Text, font, brush, r, sf);
                         }
@@ -82,31 +78,28 @@ namespace DevExpress.XtraPrinting
             return result;
         }
 
-        /// <summary>Writes the selected pages into one image, one below the other (SingleFile: margins between pages dropped).</summary>
+        /// <summary>Writes the selected pages into one image, one below the other.</summary>
         public static void ToImage(XtraReport report, string path, ImageExportOptions options)
         {
             int dpi = options.Resolution;
             var pages = SelectPages(options.PageRange, report.EnsureDocument().Count).Select(i => RenderPage(report, i, dpi)).ToList();
             if (pages.Count == 0) throw new ArgumentException("PageRange selects no page: " + options.PageRange);
-            bool continuous = options.ExportMode == ImageExportMode.SingleFile;
-            int cutTop = continuous ? report.Margins.Top * dpi / 100 : 0, cutBottom = continuous ? report.Margins.Bottom * dpi / 100 : 0;
-            var parts = pages.Select((p, i) => Rectangle.FromLTRB(0, i == 0 ? 0 : cutTop, p.Width, i == pages.Count - 1 ? p.Height : p.Height - cutBottom)).ToList();
-            using (var all = new Bitmap(pages[0].Width, parts.Sum(r => r.Height)))
+            using (var all = new Bitmap(pages[0].Width, pages.Sum(p => p.Height)))
             {
                 all.SetResolution(dpi, dpi);
                 using (var g = Graphics.FromImage(all))
                 {
                     int y = 0;
-                    for (int i = 0; i < pages.Count; i++)
+                    foreach (var page in pages)
                     {
-                        g.DrawImage(pages[i], new Rectangle(0, y, parts[i].Width, parts[i].Height), parts[i], GraphicsUnit.Pixel);
-                        y += parts[i].Height;
-                        pages[i].Dispose();
+                        var r = new Rectangle(0, 0, page.Width, page.Height);
+                        g.DrawImage(page, new Rectangle(0, y, r.Width, r.Height), r, GraphicsUnit.Pixel);
+                        y += r.Height;
+                        page.Dispose();
                     }
                 }
-                var format = options.Format ?? ImageFormat.Png;
-                using (var stream = File.Create(path)) all.Save(stream, format);
-                if (format.Equals(ImageFormat.Png)) AddPngResolution(path, dpi);
+                using (var stream = File.Create(path)) all.Save(stream, options.Format);
+                if (options.Format.Equals(ImageFormat.Png)) AddPngResolution(path, dpi);
             }
         }
 
@@ -188,16 +181,15 @@ namespace DevExpress.XtraPrinting
             foreach (var b in bricks)
             {
                 if (b.IsLine)
-                    sb.Append(Color(b.Fore, "RG")).Append(N(b.LineWidth * 0.75f)).Append(" w ")
+                    sb.Append(Color(System.Drawing.Color.Black, "RG")).Append(N(b.LineWidth * 0.75f)).Append(" w ")
                       .Append($"{N(b.Rect.Left * k)} {N(pageH - b.Rect.Top * k)} m {N(b.Rect.Right * k)} {N(pageH - b.Rect.Bottom * k)} l S\n");
                 else if (b.Text == null)
                     sb.Append(Color(b.Back, "rg")).Append($"{N(b.Rect.X * k)} {N(pageH - b.Rect.Bottom * k)} {N(b.Rect.Width * k)} {N(b.Rect.Height * k)} re f\n");
                 else
                 {
                     float size = b.Font.SizeInPoints, tw = TextWidth(b.Text, b.Font.Bold, size), x = b.Rect.X * k;
-                    if (b.Align == TextAlignment.TopRight || b.Align == TextAlignment.MiddleRight) x = b.Rect.Right * k - tw;
-                    else if (b.Align == TextAlignment.TopCenter || b.Align == TextAlignment.MiddleCenter) x += (b.Rect.Width * k - tw) / 2;
-                    sb.Append(Color(b.Fore, "rg")).Append($"BT /{(b.Font.Bold ? "F2" : "F1")} {N(size)} Tf {N(x)} {N(pageH - b.Rect.Y * k - size * 0.93f)} Td ({Escape(b.Text)}) Tj ET\n");
+                    if (b.Align == TextAlignment.TopRight) x = b.Rect.Right * k - tw;
+                    sb.Append(Color(System.Drawing.Color.Black, "rg")).Append($"BT /{(b.Font.Bold ? "F2" : "F1")} {N(size)} Tf {N(x)} {N(pageH - b.Rect.Y * k - size * 0.93f)} Td ({Escape(b.Text)}) Tj ET\n");
                 }
             }
             return sb.ToString();

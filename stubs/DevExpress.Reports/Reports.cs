@@ -16,47 +16,32 @@ namespace DevExpress.XtraReports.UI
     public class XRControl : Component
     {
         public string Name { get; set; }
-        public virtual string Text { get; set; } = "";
+        public string Text { get; set; } = "";
         public PointF LocationF { get; set; }
         public SizeF SizeF { get; set; }
         public Font Font { get; set; }
-        public Color ForeColor { get; set; } = Color.Black;
         public Color BackColor { get; set; } = Color.Transparent;
         public TextAlignment TextAlignment { get; set; } = TextAlignment.TopLeft;
-        public bool Visible { get; set; } = true;
-        public bool CanGrow { get; set; } = true;
-        public bool WordWrap { get; set; } = true;
-        public XRControlCollection Controls { get; } = new XRControlCollection();
-        public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
+        public List<XRControl> Controls { get; } = new List<XRControl>();
+        public List<XRBinding> DataBindings { get; } = new List<XRBinding>();
         public event PrintEventHandler BeforePrint;
         internal void OnBeforePrint() => BeforePrint?.Invoke(this, new PrintEventArgs());
     }
 
-    public class XRControlCollection : List<XRControl>
-    {
-        public void AddRange(XRControl[] controls) => base.AddRange(controls);
-    }
-
     public class XRLabel : XRControl { }
 
-    public enum LineDirection { Horizontal, Vertical }
-
+    /// <summary>A horizontal line through the middle of its box.</summary>
     public class XRLine : XRControl
     {
-        public LineDirection LineDirection { get; set; }
         public int LineWidth { get; set; } = 1;
     }
 
-    /// <summary>Page number text; Format gets {0} = page number, {1} = page count.</summary>
-    public class XRPageInfo : XRControl
-    {
-        public string Format { get; set; } = "Page {0} of {1}";
-    }
+    /// <summary>Page number text: "Page n of m".</summary>
+    public class XRPageInfo : XRControl { }
 
     /// <summary>Binds a property (only "Text" is used) to a member of a data source.</summary>
     public class XRBinding
     {
-        public XRBinding(string propertyName, object dataSource, string dataMember) : this(propertyName, dataSource, dataMember, "") { }
         public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
         {
             PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember; FormatString = formatString;
@@ -64,14 +49,7 @@ namespace DevExpress.XtraReports.UI
         public string PropertyName { get; }
         public object DataSource { get; }
         public string DataMember { get; }
-        public string FormatString { get; set; }
-    }
-
-    public class XRBindingCollection : List<XRBinding>
-    {
-        public void Add(string propertyName, object dataSource, string dataMember, string formatString = "")
-            => Add(new XRBinding(propertyName, dataSource, dataMember, formatString));
-        public void AddRange(XRBinding[] bindings) => base.AddRange(bindings);
+        public string FormatString { get; }
     }
 
     public abstract class Band : XRControl
@@ -79,37 +57,30 @@ namespace DevExpress.XtraReports.UI
         public float HeightF { get; set; }
     }
 
-    public class TopMarginBand : Band { }
-    public class BottomMarginBand : Band { }
     public class ReportHeaderBand : Band { }
     public class ReportFooterBand : Band { }
-    public class PageHeaderBand : Band { }
     public class PageFooterBand : Band { }
     public class DetailBand : Band { }
     public class GroupHeaderBand : Band { public bool RepeatEveryPage { get; set; } }
-    public class GroupFooterBand : Band { }
 
     public class BandCollection : List<Band>
     {
-        public void AddRange(Band[] bands) => base.AddRange(bands);
         internal T Get<T>() where T : Band => this.OfType<T>().FirstOrDefault();
     }
 
-    /// <summary>A sub-report: its DetailBand is printed once per row of DataSource (a list or BindingSource).</summary>
+    /// <summary>A sub-report: its GroupHeaderBand, then its DetailBand once per row of DataSource (a list or BindingSource).</summary>
     public class DetailReportBand : Band
     {
         public BandCollection Bands { get; } = new BandCollection();
         public object DataSource { get; set; }
-        public string DataMember { get; set; } = "";
     }
 
     public class XtraReport : Component
     {
-        public string Name { get; set; }
         public BandCollection Bands { get; } = new BandCollection();
         public Margins Margins { get; set; } = new Margins(100, 100, 100, 100);
-        public int PageWidth { get; set; } = 827;    // A4 in 1/100 inch
-        public int PageHeight { get; set; } = 1169;
+        public int PageWidth { get; } = 827;    // A4 in 1/100 inch
+        public int PageHeight { get; } = 1169;
         public Font Font { get; set; } = new Font("Arial", 9f);
 
         internal List<List<Brick>> Pages { get; private set; }
@@ -132,7 +103,6 @@ namespace DevExpress.XtraReports.UI
     {
         public ReportPrintTool(XtraReport report) { Report = report; }
         public XtraReport Report { get; }
-        public Form PreviewForm { get; private set; }
 
         public void ShowPreview()
         {
@@ -146,18 +116,17 @@ namespace DevExpress.XtraReports.UI
             }
             form.Controls.Add(panel);
             form.FormClosed += (s, e) => { foreach (Control c in panel.Controls) (c as PictureBox)?.Image?.Dispose(); };
-            PreviewForm = form;
             form.Show();
         }
     }
 
-    /// <summary>One positioned item on a page: a text line, a filled box or a line.</summary>
+    /// <summary>One positioned item on a page: a text line, a filled box or a line (text and lines are black).</summary>
     internal class Brick
     {
         public RectangleF Rect;
         public string Text;
         public Font Font;
-        public Color Fore = Color.Black, Back = Color.Transparent;
+        public Color Back = Color.Transparent;
         public TextAlignment Align;
         public bool IsLine;
         public float LineWidth = 1;
@@ -170,7 +139,6 @@ namespace DevExpress.XtraReports.UI
         readonly List<List<Brick>> pages = new List<List<Brick>>();
         readonly Dictionary<object, object> currentRows = new Dictionary<object, object>();
         readonly PageFooterBand pageFooter;
-        readonly PageHeaderBand pageHeader;
         GroupHeaderBand repeatHeader;
         float y, bottom, contentTop;
         static readonly Graphics measure = Graphics.FromImage(new Bitmap(1, 1));
@@ -178,7 +146,6 @@ namespace DevExpress.XtraReports.UI
         public ReportLayout(XtraReport report)
         {
             this.report = report;
-            pageHeader = report.Bands.Get<PageHeaderBand>();
             pageFooter = report.Bands.Get<PageFooterBand>();
         }
 
@@ -201,14 +168,13 @@ namespace DevExpress.XtraReports.UI
             contentTop = float.MaxValue;
             bottom = report.PageHeight - report.Margins.Bottom - (pageFooter?.HeightF ?? 0);
             if (firstBand != null) Place(firstBand);
-            if (pageHeader != null) Place(pageHeader);
             if (repeatHeader != null) Place(repeatHeader);
             contentTop = y;
         }
 
         void Place(Band band)
         {
-            if (band == null || !band.Visible) return;
+            if (band == null) return;
             var bricks = Render(band, 0, pages.Count, 0, out float height);
             if (y + height > bottom && y > contentTop)
                 NewPage();
@@ -219,25 +185,22 @@ namespace DevExpress.XtraReports.UI
 
         void PlaceDetailReport(DetailReportBand sub)
         {
-            var header = sub.Bands.Get<GroupHeaderBand>() ?? (Band)sub.Bands.Get<ReportHeaderBand>();
+            var header = sub.Bands.Get<GroupHeaderBand>();
             Place(header);
-            repeatHeader = (header as GroupHeaderBand)?.RepeatEveryPage == true ? (GroupHeaderBand)header : null;
+            repeatHeader = header?.RepeatEveryPage == true ? header : null;
             var detail = sub.Bands.Get<DetailBand>();
-            foreach (var row in Rows(sub.DataSource, sub.DataMember))
+            foreach (var row in Rows(sub.DataSource))
             {
                 if (sub.DataSource != null) currentRows[sub.DataSource] = row;
                 Place(detail);
             }
             currentRows.Clear();
             repeatHeader = null;
-            Place(sub.Bands.Get<GroupFooterBand>());
-            Place(sub.Bands.Get<ReportFooterBand>());
         }
 
-        static IEnumerable Rows(object source, string member)
+        static IEnumerable Rows(object source)
         {
             if (source is BindingSource bs) return bs.List;
-            if (!string.IsNullOrEmpty(member) && source != null) source = Member(source, member);
             return source as IEnumerable ?? (source == null ? new object[0] : new[] { source });
         }
 
@@ -277,32 +240,29 @@ namespace DevExpress.XtraReports.UI
             {
                 foreach (var bnd in c.DataBindings)
                     if (bnd.PropertyName == "Text") c.Text = Resolve(bnd);
-                if (c is XRPageInfo pi) pi.Text = string.Format(pi.Format, page, pageCount);
+                if (c is XRPageInfo pi) pi.Text = string.Format("Page {0} of {1}", page, pageCount);
                 c.OnBeforePrint();
-                if (!c.Visible) continue;
                 var own = new RectangleF(c.LocationF, c.SizeF);
                 float shift = grown.Where(g => g.Y <= own.Y && g.Right > own.Left && g.Left < own.Right).Select(g => g.Height).DefaultIfEmpty(0).Max();
                 var rect = new RectangleF(report.Margins.Left + own.X, top + own.Y + shift, own.Width, own.Height);
                 if (c is XRLine line)
                 {
-                    bool h = line.LineDirection == LineDirection.Horizontal;
-                    var r = h ? new RectangleF(rect.X, rect.Y + rect.Height / 2, rect.Width, 0) : new RectangleF(rect.X + rect.Width / 2, rect.Y, 0, rect.Height);
-                    result.Add(new Brick { Rect = r, IsLine = true, Fore = c.ForeColor, LineWidth = line.LineWidth });
+                    var r = new RectangleF(rect.X, rect.Y + rect.Height / 2, rect.Width, 0);
+                    result.Add(new Brick { Rect = r, IsLine = true, LineWidth = line.LineWidth });
                     if (shift > 0) grown.Add(new RectangleF(own.X, own.Bottom, own.Width, shift));
                     continue;
                 }
                 var font = c.Font ?? report.Font;
                 float lineH = font.SizeInPoints * 100f / 72f * 1.2f;
-                var lines = WrapText(c.Text ?? "", font, c.WordWrap ? rect.Width - 4 : float.MaxValue);
+                var lines = WrapText(c.Text ?? "", font, rect.Width - 4);
                 float textH = lines.Count * lineH;
-                if (c.CanGrow && textH > rect.Height) rect.Height = textH;
+                if (textH > rect.Height) rect.Height = textH;
                 if (rect.Height > own.Height || shift > 0) grown.Add(new RectangleF(own.X, own.Bottom, own.Width, shift + rect.Height - own.Height));
                 if (c.BackColor.A > 0) result.Add(new Brick { Rect = rect, Back = c.BackColor });
                 float ty = rect.Y;
-                if (c.TextAlignment >= TextAlignment.MiddleLeft) ty += Math.Max(0, (rect.Height - textH) / 2);
                 foreach (var text in lines)
                 {
-                    result.Add(new Brick { Rect = new RectangleF(rect.X + 2, ty, rect.Width - 4, lineH), Text = text, Font = font, Fore = c.ForeColor, Align = c.TextAlignment });
+                    result.Add(new Brick { Rect = new RectangleF(rect.X + 2, ty, rect.Width - 4, lineH), Text = text, Font = font, Align = c.TextAlignment });
                     ty += lineH;
                 }
                 height = Math.Max(height, rect.Bottom - top);

@@ -15,7 +15,7 @@ using DevExpress.XtraRichEdit.API.Native;
 
 namespace DevExpress.XtraRichEdit
 {
-    public enum DocumentFormat { Undefined, PlainText, Rtf, Html }
+    public enum DocumentFormat { Rtf, Html }
 
     public class RichEditDocumentServer : Component
     {
@@ -37,7 +37,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         internal Document Document { get; }
         internal int Pos { get; }
         public int ToInt() => Pos;
-        public override string ToString() => Pos.ToString();
     }
 
     public class DocumentRange
@@ -82,7 +81,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         public DocumentImageCollection Images { get; }
         public DocumentRange Range => new DocumentRange(CreatePosition(0), CreatePosition(Items.Count));
         public DocumentPosition CaretPosition { get => caret ?? CreatePosition(0); set => caret = CreatePosition(value.Pos); }
-        public string Text => new string(Items.Select(i => i.Image != null ? '\uFFFC' : i.Char).ToArray());
 
         public DocumentPosition CreatePosition(int pos)
         {
@@ -90,32 +88,28 @@ namespace DevExpress.XtraRichEdit.API.Native
             return new DocumentPosition(this, pos);
         }
 
-        public DocumentRange InsertText(DocumentPosition pos, string text) => InsertItems(pos, (text ?? "").Select(c => new Item { Char = c }));
+        public void InsertText(DocumentPosition pos, string text) => InsertItems(pos, (text ?? "").Select(c => new Item { Char = c }));
 
-        public DocumentRange AppendDocumentContent(DocumentRange range) =>
+        public void AppendDocumentContent(DocumentRange range) =>
             InsertItems(Range.End, range.Start.Document.Items.Skip(range.Start.Pos).Take(range.Length).ToList());
 
-        internal DocumentRange InsertItems(DocumentPosition pos, IEnumerable<Item> items)
+        internal void InsertItems(DocumentPosition pos, IEnumerable<Item> items)
         {
             if (pos.Document != this) throw new ArgumentException("The position belongs to another document.");
-            var list = items.ToList();
-            Items.InsertRange(pos.Pos, list);
-            return new DocumentRange(CreatePosition(pos.Pos), CreatePosition(pos.Pos + list.Count));
+            Items.InsertRange(pos.Pos, items);
         }
 
         internal static Document Load(Stream stream, DocumentFormat format)
         {
             string raw = new StreamReader(stream, Encoding.GetEncoding(28591)).ReadToEnd();
             var doc = new Document();
-            if (format == DocumentFormat.Rtf) raw = RtfText(raw);
-            else if (format != DocumentFormat.PlainText) throw new NotSupportedException("Loading " + format + " is not supported.");
-            doc.InsertText(doc.Range.End, raw);
+            if (format != DocumentFormat.Rtf) throw new NotSupportedException("Loading " + format + " is not supported.");
+            doc.InsertText(doc.Range.End, RtfText(raw));
             return doc;
         }
 
         internal string Save(DocumentFormat format)
         {
-            if (format == DocumentFormat.PlainText) return Text;
             if (format != DocumentFormat.Html) throw new NotSupportedException("Saving " + format + " is not supported.");
             var body = new StringBuilder();
             var run = new StringBuilder();

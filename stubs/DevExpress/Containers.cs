@@ -13,14 +13,12 @@ namespace DevExpress.XtraEditors
     public class PanelControl : Panel, ISupportInitialize
     {
         public PanelControl() { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public void BeginInit() { }
         public void EndInit() { }
     }
 
     public class GroupControl : GroupBox, ISupportInitialize
     {
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         // A docked group keeps its dock size; auto-size is a look only here.
         public override bool AutoSize { get; set; }
         public void BeginInit() { }
@@ -59,7 +57,7 @@ namespace DevExpress.XtraEditors
 
     public class LabelControl : Label
     {
-        LabelAutoSizeMode mode = LabelAutoSizeMode.Default;
+        LabelAutoSizeMode mode;
         public LabelControl()
         {
             AutoSize = true;
@@ -73,15 +71,11 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public IStyleController StyleController { get; set; }
         public bool LineVisible { get; set; }
+        // None and Vertical both end auto-sizing.
         public LabelAutoSizeMode AutoSizeMode
         {
             get => mode;
-            set
-            {
-                mode = value;
-                AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal;
-                if (!AutoSize) TextAlign = ContentAlignment.MiddleLeft;
-            }
+            set { mode = value; AutoSize = false; TextAlign = ContentAlignment.MiddleLeft; }
         }
     }
 
@@ -89,7 +83,6 @@ namespace DevExpress.XtraEditors
     {
         public SimpleButton() { TextImageRelation = TextImageRelation.ImageBeforeText; }
         public IStyleController StyleController { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         // Raises Click while the button is enabled, shown or not.
         public new void PerformClick() { if (Enabled) OnClick(EventArgs.Empty); }
     }
@@ -98,24 +91,18 @@ namespace DevExpress.XtraEditors
     {
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public string Hint { get; set; }
     }
 
+    // The edit buttons the designer hides; the navigator draws only first / previous / next / last.
     public class NavigatorButtons
     {
-        public NavigatorButton First { get; } = new NavigatorButton();
-        public NavigatorButton PrevPage { get; } = new NavigatorButton();
-        public NavigatorButton Prev { get; } = new NavigatorButton();
-        public NavigatorButton Next { get; } = new NavigatorButton();
-        public NavigatorButton NextPage { get; } = new NavigatorButton();
-        public NavigatorButton Last { get; } = new NavigatorButton();
         public NavigatorButton Append { get; } = new NavigatorButton();
         public NavigatorButton Remove { get; } = new NavigatorButton();
         public NavigatorButton EndEdit { get; } = new NavigatorButton();
         public NavigatorButton CancelEdit { get; } = new NavigatorButton();
     }
 
-    // First / previous / next / last over the CurrencyManager of DataSource, with "Record i of n".
+    // First / previous / next / last over the CurrencyManager of a BindingSource DataSource, with "Record i of n".
     public class DataNavigator : Control
     {
         object dataSource;
@@ -137,7 +124,6 @@ namespace DevExpress.XtraEditors
         }
 
         public NavigatorButtons Buttons { get; } = new NavigatorButtons();
-        public bool TextLocation { get; set; }
 
         public object DataSource
         {
@@ -145,18 +131,13 @@ namespace DevExpress.XtraEditors
             set { dataSource = value; Attach(); }
         }
 
-        public int Position { get => cm?.Position ?? -1; set { if (cm != null) cm.Position = value; } }
-
         void Attach()
         {
             if (cm != null) { cm.PositionChanged -= Changed; cm.ItemChanged -= Changed; cm.ListChanged -= Changed; }
-            cm = dataSource is BindingSource bs ? bs.CurrencyManager
-                : dataSource != null && BindingContext != null ? BindingContext[dataSource] as CurrencyManager : null;
+            cm = (dataSource as BindingSource)?.CurrencyManager;
             if (cm != null) { cm.PositionChanged += Changed; cm.ItemChanged += Changed; cm.ListChanged += Changed; }
             Changed(this, EventArgs.Empty);
         }
-
-        protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); if (!(dataSource is BindingSource)) Attach(); }
 
         void Changed(object sender, EventArgs e) =>
             info.Text = cm == null || cm.Count == 0 ? "Record 0 of 0" : $"Record {cm.Position + 1} of {cm.Count}";
@@ -201,21 +182,19 @@ namespace DevExpress.XtraTab
 
 namespace DevExpress.XtraWaitForm
 {
-    // A wait panel: a ring mark, the caption (when ShowCaption) and the description.
+    // A wait panel: a ring mark, the caption "Please Wait" (when ShowCaption) and the description.
     public class ProgressPanel : Control
     {
-        string caption = "Please Wait", description = "Loading ...";
-        bool showCaption = true, showDescription = true;
+        string description = "Loading ...";
+        bool showCaption = true;
         public ProgressPanel() { SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true); Size = new Size(246, 66); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
         public int CaptionToDescriptionDistance { get; set; }
         public int TextHorzOffset { get; set; }
-        public string Caption { get => caption; set { caption = value; Invalidate(); } }
         public string Description { get => description; set { description = value; Invalidate(); } }
         public bool ShowCaption { get => showCaption; set { showCaption = value; Invalidate(); } }
-        public bool ShowDescription { get => showDescription; set { showDescription = value; Invalidate(); } }
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -225,8 +204,8 @@ namespace DevExpress.XtraWaitForm
             using (var pen = new Pen(Color.SteelBlue, 3)) g.DrawArc(pen, 6, (Height - d) / 2, d, d, 0, 270);
             float x = 6 + d + 8, y = 4;
             var lines = new System.Collections.Generic.List<(string, Font)>();
-            if (showCaption) lines.Add((caption, AppearanceCaption.Font ?? Font));
-            if (showDescription) lines.Add((description, AppearanceDescription.Font ?? Font));
+            if (showCaption) lines.Add(("Please Wait", AppearanceCaption.Font ?? Font));
+            lines.Add((description, AppearanceDescription.Font ?? Font));
             float total = 0;
             foreach (var (t, f) in lines) total += f.GetHeight(g) + 2;
             y = Math.Max(2, (Height - total) / 2);

@@ -16,7 +16,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -68,13 +67,12 @@ namespace DevExpress.XtraEditors
             editValue = value;
             if (fromUser) userModified = true;
             RefreshView();
-            OnEditValueChanged(EventArgs.Empty);
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
             OnTextChanged(EventArgs.Empty);
             if (fromUser && CommitsAtOnce) PushBindings();
         }
 
         protected virtual bool CommitsAtOnce => true;
-        protected virtual void OnEditValueChanged(EventArgs e) => EditValueChanged?.Invoke(this, e);
 
         // Writes a user's edit to the bound data source; a value the source cannot take is left out.
         protected void PushBindings()
@@ -138,7 +136,6 @@ namespace DevExpress.XtraEditors
 
     public class TextEdit : BaseEdit
     {
-        public TextEdit() { }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
         protected TextBox Box => (TextBox)Inner;
@@ -167,8 +164,7 @@ namespace DevExpress.XtraEditors
             tb.ReadOnly = Properties.ReadOnly;
             tb.BackColor = Properties.ReadOnly ? ReadOnlyBack : SystemColors.Window;
             var a = Properties.ReadOnly ? Properties.AppearanceReadOnly : Properties.Appearance;
-            tb.TextAlign = a.Options.UseTextOptions && a.TextOptions.HAlignment == HorzAlignment.Far ? HorizontalAlignment.Right
-                : a.Options.UseTextOptions && a.TextOptions.HAlignment == HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left;
+            tb.TextAlign = a.Options.UseTextOptions && a.TextOptions.HAlignment == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
         }
     }
 
@@ -202,7 +198,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckEdit();
         public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)base.Properties;
         CheckBox Box => (CheckBox)Inner;
-        public event EventHandler CheckedChanged;
 
         public CheckEdit() { Size = new Size(75, 19); }
 
@@ -216,12 +211,6 @@ namespace DevExpress.XtraEditors
         public bool Checked { get => ToBool(EditValue); set => EditValue = value; }
         public override string DisplayText => Properties.Caption;
         static bool ToBool(object v) { try { return v != null && Convert.ToBoolean(v); } catch { return false; } }
-
-        protected override void OnEditValueChanged(EventArgs e)
-        {
-            base.OnEditValueChanged(e);
-            CheckedChanged?.Invoke(this, e);
-        }
 
         protected override void UpdateView()
         {
@@ -299,28 +288,15 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
         ComboBox Combo => (ComboBox)Inner;
         List<object> shown = new List<object>();
-        public event EventHandler SelectedIndexChanged;
         protected override bool CommitsAtOnce => true;
 
         protected override Control CreateInner()
         {
             var cb = new ComboBox { DropDownStyle = ComboBoxStyle.DropDown };
-            cb.SelectedIndexChanged += (s, e) =>
-            {
-                if (Updating || cb.SelectedIndex < 0) return;
-                SetEditValue(shown[cb.SelectedIndex], true);
-                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-            };
+            cb.SelectedIndexChanged += (s, e) => { if (!Updating && cb.SelectedIndex >= 0) SetEditValue(shown[cb.SelectedIndex], true); };
             cb.TextChanged += (s, e) => { if (!Updating && cb.SelectedIndex < 0) SetEditValue(cb.Text, true); };
             return cb;
         }
-
-        public int SelectedIndex
-        {
-            get => Properties.Items.IndexOf(Properties.Items.FirstOrDefault(i => Equals(i, EditValue) || Equals(Convert.ToString(i), EditValue)));
-            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; SelectedIndexChanged?.Invoke(this, EventArgs.Empty); }
-        }
-        public object SelectedItem { get => SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; set => EditValue = value; }
 
         protected override void UpdateView()
         {
@@ -368,9 +344,6 @@ namespace DevExpress.XtraEditors
 
         int IndexOfValue(object v) => rows.FindIndex(r => RepositoryItemImageComboBox.ValuesEqual(ValueOf(r), v));
 
-        public object GetSelectedDataRow() { int i = IndexOfValue(EditValue); return i >= 0 ? rows[i] : null; }
-        public object GetColumnValue(string fieldName) => Field(GetSelectedDataRow(), fieldName);
-
         public override string DisplayText
         {
             get { int i = IndexOfValue(EditValue); return i >= 0 ? DisplayOf(rows[i]) : Properties.NullText ?? ""; }
@@ -407,7 +380,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
         DateTimePicker Picker => (DateTimePicker)Inner;
         protected override bool CommitsAtOnce => true;
-        public event EventHandler DateTimeChanged;
 
         protected override Control CreateInner()
         {
@@ -420,12 +392,6 @@ namespace DevExpress.XtraEditors
         {
             get => EditValue is DateTime d ? d : DateTime.MinValue;
             set => EditValue = value;
-        }
-
-        protected override void OnEditValueChanged(EventArgs e)
-        {
-            base.OnEditValueChanged(e);
-            DateTimeChanged?.Invoke(this, e);
         }
 
         public override string DisplayText => EditValue is DateTime d ? d.ToShortDateString() : Properties.NullText ?? "";

@@ -1,11 +1,11 @@
 // Stand-in for DevExpress.XtraGrid (GridControl, GridView, GridColumn and their event types; not
 // served by any registry), drawn by a read-only System.Windows.Forms.DataGridView.
-// Row handles are the rows as shown (after SortInfo); GetDataSourceRowIndex(handle) is the index in
-// the DataSource list. The focused row follows the Position of a BindingSource DataSource and
-// setting FocusedRowHandle moves that Position. FocusedRowChanged is raised whenever the focused
-// handle or the focused row object changes, including when the list is reset (focus goes to the
-// first row) or emptied (InvalidRowHandle). Unbound columns are filled through
-// CustomUnboundColumnData; a ColumnEdit RepositoryItemImageComboBox shows its item's image.
+// Row handles are the rows as shown (after SortInfo, ascending). The focused row follows the
+// Position of a BindingSource DataSource and setting FocusedRowHandle moves that Position.
+// FocusedRowChanged is raised whenever the focused handle or the focused row object changes,
+// including when the list is reset (focus goes to the first row) or emptied (InvalidRowHandle).
+// Unbound columns are filled through CustomUnboundColumnData; a ColumnEdit
+// RepositoryItemImageComboBox shows its item's image.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -18,17 +18,14 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
-    public class ViewRepositoryCollection : NotifyCollection<BaseView> { }
-
     public class GridControl : Control, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
         internal readonly DataGridView Grid;
-        object dataSource; string dataMember = "";
+        object dataSource;
         IBindingList watched; BindingSource watchedBs;
         BaseView mainView;
 
@@ -47,8 +44,8 @@ namespace DevExpress.XtraGrid
             Controls.Add(Grid);
         }
 
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
+        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
+        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         internal ColumnView View => mainView as ColumnView;
 
         public BaseView MainView
@@ -58,14 +55,12 @@ namespace DevExpress.XtraGrid
         }
 
         public object DataSource { get => dataSource; set { dataSource = value; Attach(); } }
-        public string DataMember { get => dataMember; set { dataMember = value ?? ""; Attach(); } }
-        public BaseView DefaultView => mainView;
 
         void Attach()
         {
             if (watched != null) watched.ListChanged -= OnListChanged;
             if (watchedBs != null) watchedBs.PositionChanged -= OnPositionChanged;
-            watched = ListBindingHelper.GetList(dataSource, dataMember) as IBindingList;
+            watched = ListBindingHelper.GetList(dataSource) as IBindingList;
             watchedBs = dataSource as BindingSource;
             if (watched != null) watched.ListChanged += OnListChanged;
             if (watchedBs != null) watchedBs.PositionChanged += OnPositionChanged;
@@ -76,10 +71,9 @@ namespace DevExpress.XtraGrid
             View?.Rebuild(e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorChanged);
         void OnPositionChanged(object sender, EventArgs e) => View?.FollowPosition();
 
-        internal IList List => dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
+        internal IList List => dataSource == null ? null : ListBindingHelper.GetList(dataSource) as IList;
         internal BindingSource PositionSource => watchedBs;
 
-        public void RefreshDataSource() => View?.Rebuild(false);
         public void BeginInit() { }
         public void EndInit() => View?.Rebuild(true);
     }
@@ -109,7 +103,6 @@ namespace DevExpress.XtraGrid.Columns
         public string FieldName { get => fieldName; set { fieldName = value ?? ""; Changed(); } }
         // Without a Caption the field name is shown with spaces before its capitals.
         public string Caption { get => caption ?? System.Text.RegularExpressions.Regex.Replace(fieldName, "(?<=[a-z])(?=[A-Z])", " "); set { caption = value; Changed(); } }
-        public string GetCaption() => Caption;
         public bool Visible { get => visible; set { visible = value; if (!value) visibleIndex = -1; Changed(); } }
         public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; visible = value >= 0; Changed(); } }
         public int Width { get => width; set { width = value; Changed(); } }
@@ -118,65 +111,35 @@ namespace DevExpress.XtraGrid.Columns
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public ShowButtonModeEnum ShowButtonMode { get; set; }
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
-
-        public ColumnSortOrder SortOrder
-        {
-            get => View?.SortInfo.FirstOrDefault(s => s.Column == this)?.SortOrder ?? ColumnSortOrder.None;
-            set
-            {
-                if (View == null) return;
-                foreach (var s in View.SortInfo.Where(s => s.Column == this).ToList()) View.SortInfo.Remove(s);
-                if (value != ColumnSortOrder.None) View.SortInfo.Add(new GridColumnSortInfo(this, value));
-            }
-        }
     }
 
-    public class GridColumnCollection : NotifyCollection<GridColumn>
-    {
-        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
-        public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => c.FieldName == fieldName);
-        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
-    }
-
+    // Ascending is the only order there is.
     public class GridColumnSortInfo
     {
-        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; }
         public GridColumn Column { get; }
-        public ColumnSortOrder SortOrder { get; }
     }
-
-    public class GridColumnSortInfoCollection : NotifyCollection<GridColumnSortInfo> { }
 }
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+    public enum ShowButtonModeEnum { ShowAlways }
 
-    public class FocusedRowChangedEventArgs : EventArgs
-    {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
-        public int PrevFocusedRowHandle { get; }
-        public int FocusedRowHandle { get; }
-    }
+    public class FocusedRowChangedEventArgs : EventArgs { }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
+    // Unbound cells are only read here (the grid is not edited), so IsGetData is always true.
     public class CustomColumnDataEventArgs : EventArgs
     {
-        public CustomColumnDataEventArgs(GridColumn column, int listSourceRow, object value, bool isGetAction, object row)
-        { Column = column; ListSourceRowIndex = listSourceRow; Value = value; IsGetData = isGetAction; Row = row; }
+        public CustomColumnDataEventArgs(GridColumn column, object row) { Column = column; Row = row; }
         public GridColumn Column { get; }
-        public int ListSourceRowIndex { get; }
         public object Value { get; set; }
-        public bool IsGetData { get; }
-        public bool IsSetData => !IsGetData;
+        public bool IsGetData => true;
         public object Row { get; }
     }
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 
-    public class ColumnViewOptionsBehavior { public bool Editable { get; set; } = true; public bool ReadOnly { get; set; } }
+    public class ColumnViewOptionsBehavior { public bool Editable { get; set; } = true; }
 
     public class BaseView : Component, ISupportInitialize
     {
@@ -190,13 +153,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         protected virtual void OnGridControlChanged() { }
         public event MouseEventHandler MouseUp;
-        public event MouseEventHandler MouseDown;
-        public event EventHandler Click;
-        public event EventHandler DoubleClick;
         internal void RaiseMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
-        internal void RaiseMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
-        internal void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
-        internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
         public void BeginInit() => InitCount++;
         public virtual void EndInit() => InitCount = Math.Max(0, InitCount - 1);
     }
@@ -216,31 +173,18 @@ namespace DevExpress.XtraGrid.Views.Base
             SortInfo.Changed += (s, e) => ColumnsChanged();
         }
 
-        public GridColumnCollection Columns { get; } = new GridColumnCollection();
-        public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
+        public NotifyCollection<GridColumn> Columns { get; } = new NotifyCollection<GridColumn>();
+        public NotifyCollection<GridColumnSortInfo> SortInfo { get; } = new NotifyCollection<GridColumnSortInfo>();
         public ColumnViewOptionsBehavior OptionsBehavior { get; } = new ColumnViewOptionsBehavior();
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
 
         public int RowCount => rows.Count;
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count;
-        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? rows[rowHandle] : null;
         public object GetFocusedRow() => GetRow(focused);
-        public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? sourceIndex[rowHandle] : -1;
-        public int GetRowHandle(int dataSourceIndex) { int h = sourceIndex.IndexOf(dataSourceIndex); return h >= 0 ? h : GridControl.InvalidRowHandle; }
-        public object GetRowCellValue(int rowHandle, GridColumn column) => IsValidRowHandle(rowHandle) && column != null ? ValueOf(rowHandle, column) : null;
-        public object GetRowCellValue(int rowHandle, string fieldName) => GetRowCellValue(rowHandle, Columns[fieldName]) ?? FieldOf(GetRow(rowHandle), fieldName);
-        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focused, fieldName);
-        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focused, column);
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => IsValidRowHandle(rowHandle) ? Convert.ToString(CellOf(rowHandle, column)) : "";
 
         public int FocusedRowHandle { get => focused; set => SetFocused(value, true); }
-        public void RefreshData() => Rebuild(false);
-        public void MoveFirst() => SetFocused(0, true);
-        public void MoveNext() => SetFocused(focused + 1, true);
-        public void MovePrev() => SetFocused(focused - 1, true);
-        public void MoveLast() => SetFocused(rows.Count - 1, true);
 
         public override void EndInit() { base.EndInit(); if (InitCount == 0) Rebuild(true); }
         protected override void OnGridControlChanged() { hooked = false; Rebuild(true); }
@@ -257,7 +201,7 @@ namespace DevExpress.XtraGrid.Views.Base
         object ValueOf(int handle, GridColumn col)
         {
             if (col.UnboundType == UnboundColumnType.Bound) return FieldOf(rows[handle], col.FieldName);
-            var e = new CustomColumnDataEventArgs(col, sourceIndex[handle], null, true, rows[handle]);
+            var e = new CustomColumnDataEventArgs(col, rows[handle]);
             CustomUnboundColumnData?.Invoke(this, e);
             return e.Value;
         }
@@ -291,9 +235,6 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellMouseClick += (s, e) => { if (e.RowIndex >= 0) OnRowClick(Mouse(g, e, 1), e.RowIndex, e.ColumnIndex >= 0 && e.ColumnIndex < shownColumns.Count ? shownColumns[e.ColumnIndex] : null); };
             g.CellMouseDoubleClick += (s, e) => { if (e.RowIndex >= 0) OnRowClick(Mouse(g, e, 2), e.RowIndex, e.ColumnIndex >= 0 && e.ColumnIndex < shownColumns.Count ? shownColumns[e.ColumnIndex] : null); };
             g.MouseUp += (s, e) => RaiseMouseUp(e);
-            g.MouseDown += (s, e) => RaiseMouseDown(e);
-            g.Click += (s, e) => RaiseClick(e);
-            g.DoubleClick += (s, e) => RaiseDoubleClick(e);
         }
 
         static MouseEventArgs Mouse(DataGridView g, DataGridViewCellMouseEventArgs e, int clicks)
@@ -315,7 +256,7 @@ namespace DevExpress.XtraGrid.Views.Base
             object keep = focusedRow;
             rows.Clear(); sourceIndex.Clear();
             if (list != null) for (int i = 0; i < list.Count; i++) { rows.Add(list[i]); sourceIndex.Add(i); }
-            var sorts = SortInfo.Where(s => s.SortOrder != ColumnSortOrder.None && s.Column != null).ToList();
+            var sorts = SortInfo.Where(s => s.Column != null).ToList();
             if (sorts.Count > 0 && rows.Count > 1)
             {
                 var order = Enumerable.Range(0, rows.Count).ToList();
@@ -325,7 +266,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     for (int k = 0; k < sorts.Count; k++)
                     {
                         int c = CompareValues(keys[x][k], keys[y][k]);
-                        if (c != 0) return sorts[k].SortOrder == ColumnSortOrder.Descending ? -c : c;
+                        if (c != 0) return c;
                     }
                     return x.CompareTo(y);
                 });
@@ -397,31 +338,25 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (bs != null && IsValidRowHandle(handle) && bs.Position != sourceIndex[handle]) bs.Position = sourceIndex[handle];
             }
             finally { syncing = false; }
-            if (changed && raise) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
+            if (changed && raise) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs());
         }
     }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum DrawFocusRectStyle { RowFullFocus }
 
     public class RowClickEventArgs : MouseEventArgs
     {
         public RowClickEventArgs(MouseEventArgs me, int rowHandle) : base(me.Button, me.Clicks, me.X, me.Y, me.Delta) { RowHandle = rowHandle; }
         public int RowHandle { get; }
-        public bool Handled { get; set; }
     }
     public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
 
     public class RowCellClickEventArgs : MouseEventArgs
     {
-        public RowCellClickEventArgs(MouseEventArgs me, int rowHandle, GridColumn column, object cellValue) : base(me.Button, me.Clicks, me.X, me.Y, me.Delta)
-        { RowHandle = rowHandle; Column = column; CellValue = cellValue; }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public object CellValue { get; }
-        public bool Handled { get; set; }
+        public RowCellClickEventArgs(MouseEventArgs me) : base(me.Button, me.Clicks, me.X, me.Y, me.Delta) { }
     }
     public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
 
@@ -430,10 +365,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowGroupPanel { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
-        public bool ColumnAutoWidth { get; set; } = true;
-        public bool ShowIndicator { get; set; } = true;
     }
-    public class GridOptionsSelection { public bool EnableAppearanceFocusedCell { get; set; } = true; public bool MultiSelect { get; set; } }
+    public class GridOptionsSelection { public bool EnableAppearanceFocusedCell { get; set; } = true; }
 
     public class GridViewAppearances
     {
@@ -441,16 +374,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
         public AppearanceObject TopNewRow { get; } = new AppearanceObject();
-        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
     }
 
     public class GridView : ColumnView
     {
-        public GridView() { }
-        public GridView(GridControl gridControl) { GridControl = gridControl; }
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
@@ -460,7 +388,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override void OnRowClick(MouseEventArgs e, int rowHandle, GridColumn column)
         {
-            if (column != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, rowHandle, column, GetRowCellValue(rowHandle, column)));
+            if (column != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(e));
             RowClick?.Invoke(this, new RowClickEventArgs(e, rowHandle));
         }
 

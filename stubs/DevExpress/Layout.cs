@@ -15,22 +15,20 @@ using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout.Utils
 {
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public enum LayoutVisibility { Always, Never }
 
+    // Only the left and top padding place anything (the root group's content).
     public struct Padding
     {
-        public Padding(int all) : this(all, all, all, all) { }
-        public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
-        public int Left { get; set; }
-        public int Right { get; set; }
-        public int Top { get; set; }
-        public int Bottom { get; set; }
+        public Padding(int left, int right, int top, int bottom) { Left = left; Top = top; }
+        public int Left { get; }
+        public int Top { get; }
     }
 }
 
 namespace DevExpress.XtraLayout
 {
-    public class OptionsTableLayoutItem { public int ColumnIndex { get; set; } public int RowIndex { get; set; } }
+    public class OptionsTableLayoutItem { public int ColumnIndex { get; set; } }
     public class OptionsCustomizationForm { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
 
     public class BaseLayoutItem : Component, ISupportInitialize
@@ -51,9 +49,7 @@ namespace DevExpress.XtraLayout
         public bool TextVisible { get => textVisible; set { textVisible = value; Changed(); } }
         public LayoutVisibility Visibility { get => visibility; set { visibility = value; Changed(); } }
         public bool AllowHotTrack { get; set; } = true;
-        public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
-        public LayoutControlGroup Parent => ParentGroup;
         public void BeginInit() { }
         public void EndInit() => Changed();
     }
@@ -66,8 +62,6 @@ namespace DevExpress.XtraLayout
 
     public class EmptySpaceItem : BaseLayoutItem { }
 
-    public class LayoutGroupItemCollection : NotifyCollection<BaseLayoutItem> { }
-
     public class LayoutControlGroup : BaseLayoutItem
     {
         bool borders = true;
@@ -75,23 +69,13 @@ namespace DevExpress.XtraLayout
         {
             Items.Changed += (s, e) => { foreach (var i in Items) i.ParentGroup = this; Changed(); };
         }
-        public LayoutGroupItemCollection Items { get; } = new LayoutGroupItemCollection();
+        public NotifyCollection<BaseLayoutItem> Items { get; } = new NotifyCollection<BaseLayoutItem>();
         public bool GroupBordersVisible { get => borders; set { borders = value; Changed(); } }
         public bool ExpandButtonVisible { get; set; }
         public bool AllowDrawBackground { get; set; } = true;
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
-        public Utils.Padding Padding { get; set; } = new Utils.Padding(5);
-        public LayoutControlItem AddItem(string text, Control control)
-        {
-            var last = Items.Count > 0 ? Items[Items.Count - 1] : null;
-            var item = new LayoutControlItem { Text = text, Control = control, Size = new Size(Size.Width, 24),
-                Location = new Point(0, last == null ? 0 : last.Location.Y + last.Size.Height) };
-            Items.Add(item);
-            return item;
-        }
+        public Utils.Padding Padding { get; set; }
     }
-
-    public class HiddenItemsCollection : NotifyCollection<BaseLayoutItem> { }
 
     public class LayoutControl : ScrollableControl, IStyleController, ISupportInitialize
     {
@@ -108,9 +92,8 @@ namespace DevExpress.XtraLayout
             HiddenItems.Changed += (s, e) => RequestArrange();
         }
 
-        public HiddenItemsCollection HiddenItems { get; } = new HiddenItemsCollection();
+        public NotifyCollection<BaseLayoutItem> HiddenItems { get; } = new NotifyCollection<BaseLayoutItem>();
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
 
         public LayoutControlGroup Root
         {
@@ -129,8 +112,7 @@ namespace DevExpress.XtraLayout
             Arrange();
         }
 
-        bool IsShown(BaseLayoutItem item) => !HiddenItems.Contains(item)
-            && (item.Visibility == LayoutVisibility.Always || item.Visibility == LayoutVisibility.OnlyInRuntime);
+        bool IsShown(BaseLayoutItem item) => !HiddenItems.Contains(item) && item.Visibility == LayoutVisibility.Always;
 
         void Arrange()
         {
@@ -203,6 +185,5 @@ namespace DevExpress.XtraDataLayout
     public class DataLayoutControl : DevExpress.XtraLayout.LayoutControl
     {
         public object DataSource { get; set; }
-        public string DataMember { get; set; }
     }
 }

@@ -8,10 +8,9 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum DefaultBoolean { True }
+    public enum HorzAlignment { Default, Far }
+    public enum FormatType { None, Numeric, DateTime }
 
     public class AppearanceOptions
     {
@@ -24,7 +23,6 @@ namespace DevExpress.Utils
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
     }
 
     // Looks only; Changed lets an owner apply colours and font when they are set.
@@ -59,8 +57,7 @@ namespace DevExpress.Utils
 
     public class KeyShortcut
     {
-        public KeyShortcut(Keys key) { Key = key; }
-        public Keys Key { get; }
+        public KeyShortcut(Keys key) { }
     }
 
     // Stands for the serialized image list of a .resx; its content is not used.
@@ -70,31 +67,18 @@ namespace DevExpress.Utils
     public class ImageCollectionImages
     {
         readonly List<Image> images = new List<Image>();
-        readonly Dictionary<int, string> keys = new Dictionary<int, string>();
-        public int Count => images.Count;
         public Image this[int index] => index >= 0 && index < images.Count ? images[index] : null;
-        public Image this[string key] { get { foreach (var k in keys) if (k.Value == key) return this[k.Key]; return null; } }
-        public void Add(Image image) => images.Add(image);
-        public void Insert(int index, Image image) => images.Insert(Math.Max(0, Math.Min(index, images.Count)), image);
-        public void SetKeyName(int index, string name) => keys[index] = name;
-        public void Clear() { images.Clear(); keys.Clear(); }
+        internal void Insert(int index, Image image) => images.Insert(index, image);
+        // The designer names the images; nothing looks an image up by name.
+        public void SetKeyName(int index, string name) { }
     }
 
     public class ImageCollection : Component, ISupportInitialize
     {
-        public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollectionStreamer ImageStream { get; set; }
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
-        public Size ImageSize { get; set; } = new Size(16, 16);
-        public Image this[int index] => Images[index];
-        public void AddImage(Image image) => Images.Add(image);
-        public void AddImage(Image image, string name) { Images.Add(image); Images.SetKeyName(Images.Count - 1, name); }
-        public void InsertGalleryImage(string imageName, string resourceUri, Image image, int index)
-        {
-            Images.Insert(index, image ?? DevExpress.Images.ImageResourceCache.Default.GetImage(resourceUri));
-            Images.SetKeyName(Math.Min(index, Images.Count - 1), imageName);
-        }
+        public void InsertGalleryImage(string imageName, string resourceUri, Image image, int index) => Images.Insert(index, image);
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -107,8 +91,8 @@ namespace DevExpress.Utils.Menu
 
 namespace DevExpress.Data
 {
-    public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum ColumnSortOrder { Ascending }
+    public enum UnboundColumnType { Bound, Integer, Boolean }
 }
 
 namespace DevExpress.Images
