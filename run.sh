@@ -9,7 +9,7 @@ bash stubs/SqlServer/mariadb-up.sh
 
 case "${1:-}" in
   test)
-    xvfb-run -a dotnet test tests/TelviVan.Tests.csproj
+    xvfb-run -a dotnet test tests/TelviVan.Tests.csproj --blame-hang-timeout 5m
     ;;
   start)
     dotnet build example/Example.csproj -v q -nologo

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -57,6 +58,16 @@ namespace TelviVan.Tests
         private static int[] Listed(ctrlOrders orders)
         {
             return Field<BindingSource>(orders, "bsOrdersList").Cast<WebOrders.OrdersList>().Select(x => x.ECOMID).ToArray();
+        }
+
+        /// <summary>
+        /// Waits for the mail worker without painting the screen while it renders the label
+        /// (libgdiplus is not safe on two threads at once), then for the screen to tell of it.
+        /// </summary>
+        private static void WaitForMail(ctrlOrders orders, string address)
+        {
+            SpinWait.SpinUntil(() => Directory.GetFiles(MailDir).Length == 1, 30000);
+            PumpUntil(() => Text(orders, "lblMailing") == "Mail sent to " + address);
         }
 
         [Fact]
@@ -150,7 +161,7 @@ namespace TelviVan.Tests
                 Assert.Equal(310, stored.OrderStatus);
                 Assert.Equal(310, Shop.StatusOf(1003));
                 Assert.NotEmpty(Directory.GetFiles(PrinterDir));
-                PumpUntil(() => Text(orders, "lblMailing") == "Mail sent to pieter.vanwyk@example.com");
+                WaitForMail(orders, "pieter.vanwyk@example.com");
             });
         }
 
@@ -172,7 +183,7 @@ namespace TelviVan.Tests
                 Assert.True(stored.Invoiced);
                 Assert.StartsWith("INV", stored.InvoiceNumber);
                 Assert.Equal("ADMIN", stored.ApprovedBy);
-                PumpUntil(() => Text(orders, "lblMailing") == "Mail sent to johan.botha@example.com");
+                WaitForMail(orders, "johan.botha@example.com");
             });
         }
     }

@@ -29,6 +29,8 @@ namespace FeroxCore.Classes
                         message.Attachments.Add(new Attachment(path));
                     }
                     oSmtp.SendMail(message);
+                    // Mono's MailMessage.Dispose leaves the attachment files open.
+                    message.Attachments.Dispose();
                 }
             }
             catch (Exception ex)
