@@ -100,8 +100,11 @@ namespace TelviVan.Tests
                 Assert.Empty(Listed(orders));
                 filter.SelectedIndex = 2;
                 Assert.Equal(new[] { 1001, 1003, 1004 }, Listed(orders));
+                // The focused row lies past the end of the next, shorter list.
+                Focus(orders, 1004);
                 filter.SelectedIndex = 3;
                 Assert.Equal(new[] { 1002 }, Listed(orders));
+                Assert.Equal("WS-1002", Text(orders, "textEdit24"));
                 filter.SelectedIndex = 4;
                 Assert.Equal(new[] { 1003, 1004 }, Listed(orders));
                 filter.SelectedIndex = 0;
@@ -151,17 +154,21 @@ namespace TelviVan.Tests
         {
             WithScreen(orders =>
             {
-                Focus(orders, 1003);
+                // Outstanding lists all four; the dispatched last row leaves that list.
+                Field<RadioGroup>(orders, "rgFilter").SelectedIndex = 2;
+                Focus(orders, 1004);
                 Click(orders, "bbtnDispatchOrder");
 
-                BRANERENOrderHeader stored = Header(1003);
+                Assert.Equal(new[] { 1001, 1002, 1003 }, Listed(orders));
+                Assert.Equal("WS-1003", Text(orders, "textEdit24"));
+                BRANERENOrderHeader stored = Header(1004);
                 Assert.True(stored.Dispatched);
                 Assert.Equal("ADMIN", stored.DispatchedBy);
                 Assert.Equal(DateTime.Today, stored.DeliveryDate.Date);
-                Assert.Equal(310, stored.OrderStatus);
-                Assert.Equal(310, Shop.StatusOf(1003));
+                Assert.Equal(300, stored.OrderStatus);
+                Assert.Equal(300, Shop.StatusOf(1004));
                 Assert.NotEmpty(Directory.GetFiles(PrinterDir));
-                WaitForMail(orders, "pieter.vanwyk@example.com");
+                WaitForMail(orders, "anna.smit@example.com");
             });
         }
 

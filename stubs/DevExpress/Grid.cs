@@ -335,7 +335,10 @@ namespace DevExpress.XtraGrid.Views.Base
                     try { g.CurrentCell = g.Rows[handle].Cells[0]; g.Rows[handle].Selected = true; } catch (InvalidOperationException) { }
                 }
                 var bs = GridControl?.PositionSource;
-                if (bs != null && IsValidRowHandle(handle) && bs.Position != sourceIndex[handle]) bs.Position = sourceIndex[handle];
+                // A new DataSource raises PropertyDescriptorChanged before the Reset that moves the
+                // CurrencyManager, whose Position may then lie past the new list's end and cannot be
+                // left; the Reset brings the focus back here.
+                if (bs != null && IsValidRowHandle(handle) && bs.Position < bs.Count && bs.Position != sourceIndex[handle]) bs.Position = sourceIndex[handle];
             }
             finally { syncing = false; }
             if (changed && raise) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs());
