@@ -283,7 +283,7 @@ namespace TelviVan
             this.dataNavigator1.Buttons.EndEdit.Visible = false;
             this.dataNavigator1.Buttons.Remove.Enabled = false;
             this.dataNavigator1.Buttons.Remove.Visible = false;
-            this.dataNavigator1.DataSource = this.bsShippingDetail;
+            this.dataNavigator1.DataSource = this.bsShippingAddress;
             this.dataNavigator1.Dock = System.Windows.Forms.DockStyle.Top;
             this.dataNavigator1.Location = new System.Drawing.Point(2, 23);
             this.dataNavigator1.Name = "dataNavigator1";

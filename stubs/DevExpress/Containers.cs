@@ -133,10 +133,31 @@ namespace DevExpress.XtraEditors
 
         void Attach()
         {
-            if (cm != null) { cm.PositionChanged -= Changed; cm.ItemChanged -= Changed; cm.ListChanged -= Changed; }
+            if (cm != null) { cm.PositionChanged -= Changed; cm.ItemChanged -= Changed; cm.ListChanged -= ListChanged; }
             cm = (dataSource as BindingSource)?.CurrencyManager;
-            if (cm != null) { cm.PositionChanged += Changed; cm.ItemChanged += Changed; cm.ListChanged += Changed; }
+            if (cm != null) { cm.PositionChanged += Changed; cm.ItemChanged += Changed; cm.ListChanged += ListChanged; }
             Changed(this, EventArgs.Empty);
+        }
+
+        bool held;
+
+        // A new DataSource raises PropertyDescriptorChanged, then a Reset on which Mono's
+        // CurrencyManager pushes the bound values before it brings a position that the navigator
+        // left past the new list's end back inside, and so throws; the bindings wait for the Reset.
+        void ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged && cm.Count > 0 && cm.Position >= cm.Count)
+            {
+                held = true;
+                cm.SuspendBinding();
+            }
+            else if (e.ListChangedType == ListChangedType.Reset && held)
+            {
+                held = false;
+                cm.ResumeBinding();
+                cm.Refresh();
+            }
+            Changed(sender, e);
         }
 
         void Changed(object sender, EventArgs e) =>
