@@ -107,10 +107,11 @@ namespace TelviVan
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.chkSync = new DevExpress.XtraEditors.CheckEdit();
             this.pgpLoading = new DevExpress.XtraWaitForm.ProgressPanel();
-            this.timer1 = new System.Windows.Forms.Timer();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.bgwMonitor = new System.ComponentModel.BackgroundWorker();
             this.lblMessage = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.chkSync.Properties)).BeginInit();
