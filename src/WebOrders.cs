@@ -819,8 +819,10 @@ namespace TelviVan
                     printTool.ShowPreview();
                 }
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.ToString(), "Order Print Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -863,7 +865,7 @@ namespace TelviVan
             try
             {
                 BRANERENOrderHeader TherEC = new BRANERENOrderHeader();
-                LinqSqlFeroxDataContext rCon = new LinqSqlFeroxDataContext();
+                using LinqSqlFeroxDataContext rCon = new LinqSqlFeroxDataContext();
                 List<BRANERENOrderLine> TheOls = new List<BRANERENOrderLine>();
                 List<BRANERENShippingDetail> TheCli = new List<BRANERENShippingDetail>();
                 List<BRANERENShippingAddress> SAD = new List<BRANERENShippingAddress>();
@@ -896,8 +898,10 @@ namespace TelviVan
                     XtraMessageBox.Show("Default Printer is not online. Please check the printer to continue.", "Printer Offline", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.ToString(), "Dispatch Label Print Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -910,7 +914,7 @@ namespace TelviVan
             try
             {
                 BRANERENOrderHeader TherEC = new BRANERENOrderHeader();
-                LinqSqlFeroxDataContext rCon = new LinqSqlFeroxDataContext();
+                using LinqSqlFeroxDataContext rCon = new LinqSqlFeroxDataContext();
                 List<BRANERENOrderLine> TheOls = new List<BRANERENOrderLine>();
                 List<BRANERENShippingDetail> TheCli = new List<BRANERENShippingDetail>();
                 List<BRANERENShippingAddress> SAD = new List<BRANERENShippingAddress>();
@@ -937,11 +941,11 @@ namespace TelviVan
 
         public static void EMailOrderDirect(string MailFromAddress, string ToAddress, string Body, out Boolean Success, int OrderID)
         {
-            FeroxCore.LINQDataContext dbContext = new FeroxCore.LINQDataContext();
-            RichEditDocumentServer rtfServer = new RichEditDocumentServer();
+            using FeroxCore.LINQDataContext dbContext = new FeroxCore.LINQDataContext();
+            using RichEditDocumentServer rtfServer = new RichEditDocumentServer();
             FeroxCore.UserSignature US = dbContext.UserSignatures.Where(x => x.UserName.ToUpper() == PubClass.PUserName.ToUpper()).FirstOrDefault();
 
-            RichEditControl CustEditPre = new RichEditControl();
+            using RichEditControl CustEditPre = new RichEditControl();
             CustEditPre.CreateNewDocument();
             Success = false;
             ArrayList attachmentPath = new ArrayList();
@@ -953,7 +957,7 @@ namespace TelviVan
             try
             {
 
-                rptOrderDispLabel report = GetOrderDispatchLabel(OrderID);
+                using rptOrderDispLabel report = GetOrderDispatchLabel(OrderID);
                 report.CreateDocument();
                 ImageFormat imageFormat = ImageFormat.Png;
                 ImageExportOptions options = new ImageExportOptions(imageFormat);
