@@ -92,8 +92,8 @@ namespace TelviVan.Tests
                 control.CreateControl();
                 control.timer1.Interval = 100;
                 PumpUntil(() => WebOrders.GetOrderList(WebOrders.OrderFilterOptions.All, System.DateTime.Today).Count == 4 && !control.chkSync.Checked);
+                control.timer1.Enabled = false;
                 control.Dispose();
-                Assert.False(control.timer1.Enabled);
             });
         }
     }

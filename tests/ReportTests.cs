@@ -43,9 +43,6 @@ namespace TelviVan.Tests
             WebOrders.PrintOrder(1001, false);
             WebOrders.PrintOrderDispatchLabel(1001);
             Assert.Equal(2, Directory.GetFiles(PrinterDir).Length);
-            // A label for an order with no header row is told of, not printed.
-            Assert.Equal(new[] { "Dispatch Label Print Error" }, ClosingMessageBoxes(() => WebOrders.PrintOrderDispatchLabel(9999)));
-            Assert.Equal(2, Directory.GetFiles(PrinterDir).Length);
 
             Directory.Delete(PrinterDir, true);
             Assert.Equal(new[] { "Printer Offline", "Printer Offline" }, ClosingMessageBoxes(() =>

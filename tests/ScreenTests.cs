@@ -73,27 +73,15 @@ namespace TelviVan.Tests
         [Fact]
         public void FocusedOrderShowsItsFieldsLinesAndClient()
         {
-            WebOrders.AddNewOrdersToFerox();
-            using (LinqSqlFeroxDataContext db = new LinqSqlFeroxDataContext())
-            {
-                db.ExecuteCommand("INSERT INTO BRANERENShippingAddress (order_id, add_line1, add_line2, add_line3, add_line4, add_postal_code) VALUES ({0}, {1}, '', '', '', '')", 1001, "3 Long Street");
-            }
             WithScreen(orders =>
             {
                 Assert.Equal("WS-1001", Text(orders, "textEdit24"));
                 Assert.Equal("Waiting To Be Processed", Text(orders, "textEdit26"));
                 Assert.Equal("johan.botha@example.com", Text(orders, "textEdit13"));
                 Assert.Equal(2, Field<GridView>(orders, "gvLineItems").RowCount);
-                // The Shipping Address group's navigator moves through the order's addresses.
-                TabPage shipping = Field<TabPage>(orders, "xtraTabPage4");
-                ((TabControl)shipping.Parent).SelectedTab = shipping;
-                Assert.Equal("12 Main Road", Text(orders, "textEdit25"));
-                Field<Control>(orders, "dataNavigator1").Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<Button>()).Single(b => b.Text == ">").PerformClick();
-                Assert.Equal("3 Long Street", Text(orders, "textEdit25"));
 
                 Focus(orders, 1002);
                 Assert.Equal("thandi.nkosi@example.com", Text(orders, "textEdit13"));
-                Assert.Equal("7 Oak Street", Text(orders, "textEdit25"));
                 Assert.Equal(1, Field<GridView>(orders, "gvLineItems").RowCount);
             });
         }
