@@ -892,9 +892,9 @@ namespace TelviVan
             this.dlcMain.Controls.Add(this.DelSpecsTextEdit);
             this.dlcMain.Controls.Add(this.TrackingNumberTextEdit);
             this.dlcMain.Controls.Add(this.CardNumberTextEdit);
-            this.InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
+            this.InitializeOrderLayout();
+            InitializeDetailTabs();
+            InitializeShippingTabs();
         }
 
     

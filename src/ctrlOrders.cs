@@ -255,7 +255,7 @@ namespace TelviVan
             ShowFocusedOrder();
         }
 
-        private void timer1_Tick(object sender, EventArgs e)
+        private void tmrUpdate_Tick(object sender, EventArgs e)
         {
             if (!bgwLoadingOrders.IsBusy)
             {
@@ -292,7 +292,7 @@ namespace TelviVan
         /// <summary>
         /// Binds read-only editors to bsOrders and bsPaymentInfo; ECOM reference stays hidden.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeOrderLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ctrlOrders));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();

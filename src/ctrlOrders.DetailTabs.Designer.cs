@@ -25,7 +25,7 @@ namespace TelviVan
         /// order via bsOrderLines. Only instructions, shipping option, order type and status stay
         /// editable; status stores the list's index, not its text.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeDetailTabs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ctrlOrders));
             this.lblMailing.Appearance.ForeColor = System.Drawing.Color.DodgerBlue;

@@ -2,7 +2,7 @@ namespace TelviVan
 {
     public partial class ctrlOrders
     {
-        private void InitializeComponentPart4()
+        private void InitializeShippingTabs()
         {
             this.textEdit29.Properties.ReadOnly = true;
             this.textEdit29.Size = new System.Drawing.Size(147, 20);
@@ -307,7 +307,7 @@ namespace TelviVan
             // tmrUpdate
             // 
             this.tmrUpdate.Interval = 900000;
-            this.tmrUpdate.Tick += new System.EventHandler(this.timer1_Tick);
+            this.tmrUpdate.Tick += new System.EventHandler(this.tmrUpdate_Tick);
             // 
             // bgwLoadingOrders
             // 
