@@ -34,7 +34,7 @@ namespace TelviVan
 
             string[] Err = new string[] { "", "" };
             String LastDate = "";
-            BRANERENOrderHeader con = new BRANERENOrderHeader();
+            BRANERENOrderHeader lastOrder;
             using (LinqSqlFeroxDataContext dbContext = new LinqSqlFeroxDataContext())
             {
                 if (dbContext.BRANERENOrderHeaders.Any())
@@ -43,13 +43,13 @@ namespace TelviVan
                     // every order placed on that day is fetched again; the order_id check in
                     // AddNewOrdersToFerox skips the ones already stored.
                     int LastOID = dbContext.BRANERENOrderHeaders.Max(x => x.order_id);
-                    con = dbContext.BRANERENOrderHeaders.Where(x => x.order_id == LastOID).FirstOrDefault();
-                    string year = con.OrderDate.Year.ToString();
-                    string month = con.OrderDate.Month.ToString();
+                    lastOrder = dbContext.BRANERENOrderHeaders.Where(x => x.order_id == LastOID).FirstOrDefault();
+                    string year = lastOrder.OrderDate.Year.ToString();
+                    string month = lastOrder.OrderDate.Month.ToString();
                     // The date is built as yyyy-MM-dd with zero padding, so month 3 becomes "03"
                     // and day 7 becomes "07".
                     if (month.Length == 1) { month = "0" + month; }
-                    string day = con.OrderDate.Day.ToString();
+                    string day = lastOrder.OrderDate.Day.ToString();
                     if (day.Length == 1) { day = "0" + day; }
                     LastDate = year + "-" + month + "-" + day;
                 }
@@ -88,7 +88,7 @@ namespace TelviVan
                         // Fields are read by position, not by name, so the shop must send the
                         // properties of each order in exactly this order, from index 0 to 26. On a
                         // property token, .First is its value.
-                        JToken[] v_Json = (JToken[])((JContainer)rec).ToArray<JToken>();
+                        JToken[] v_Json = ((JContainer)rec).ToArray<JToken>();
 
                         // Value.ToString() throws when a field is JSON null, and that aborts the
                         // rest of the import batch.
@@ -114,25 +114,25 @@ namespace TelviVan
                         // Each address and person block is stored as an array with one element.
                         // The insert loops below therefore write exactly one row of each kind per
                         // order.
-                        shipping_address_arr[] shippingArray1 = new shipping_address_arr[1];
+                        shipping_address_arr[] shippingAddresses = new shipping_address_arr[1];
                         JToken[] shippingAddress = v_Json[18].First.ToArray<JToken>();
-                        shippingArray1[0] = new shipping_address_arr();
-                        shippingArray1[0].add_line1 = ((JValue)shippingAddress[0].First).Value.ToString();
-                        shippingArray1[0].add_line2 = ((JValue)shippingAddress[1].First).Value.ToString();
-                        shippingArray1[0].add_line3 = ((JValue)shippingAddress[2].First).Value.ToString();
-                        shippingArray1[0].add_line4 = ((JValue)shippingAddress[3].First).Value.ToString();
-                        shippingArray1[0].add_postal_code = ((JValue)shippingAddress[4].First).Value.ToString();
-                        OrderedItem.Shipping_address = shippingArray1;
+                        shippingAddresses[0] = new shipping_address_arr();
+                        shippingAddresses[0].add_line1 = ((JValue)shippingAddress[0].First).Value.ToString();
+                        shippingAddresses[0].add_line2 = ((JValue)shippingAddress[1].First).Value.ToString();
+                        shippingAddresses[0].add_line3 = ((JValue)shippingAddress[2].First).Value.ToString();
+                        shippingAddresses[0].add_line4 = ((JValue)shippingAddress[3].First).Value.ToString();
+                        shippingAddresses[0].add_postal_code = ((JValue)shippingAddress[4].First).Value.ToString();
+                        OrderedItem.Shipping_address = shippingAddresses;
 
-                        billing_address_arr[] shippingArray2 = new billing_address_arr[1];
+                        billing_address_arr[] billingAddresses = new billing_address_arr[1];
                         JToken[] billingAddress = v_Json[19].First.ToArray<JToken>();
-                        shippingArray2[0] = new billing_address_arr();
-                        shippingArray2[0].add_line1 = ((JValue)billingAddress[0].First).Value.ToString();
-                        shippingArray2[0].add_line2 = ((JValue)billingAddress[1].First).Value.ToString();
-                        shippingArray2[0].add_line3 = ((JValue)billingAddress[2].First).Value.ToString();
-                        shippingArray2[0].add_line4 = ((JValue)billingAddress[3].First).Value.ToString();
-                        shippingArray2[0].add_postal_code = ((JValue)billingAddress[4].First).Value.ToString();
-                        OrderedItem.Billing_address = shippingArray2;
+                        billingAddresses[0] = new billing_address_arr();
+                        billingAddresses[0].add_line1 = ((JValue)billingAddress[0].First).Value.ToString();
+                        billingAddresses[0].add_line2 = ((JValue)billingAddress[1].First).Value.ToString();
+                        billingAddresses[0].add_line3 = ((JValue)billingAddress[2].First).Value.ToString();
+                        billingAddresses[0].add_line4 = ((JValue)billingAddress[3].First).Value.ToString();
+                        billingAddresses[0].add_postal_code = ((JValue)billingAddress[4].First).Value.ToString();
+                        OrderedItem.Billing_address = billingAddresses;
 
                         OrderedItem.client_firstname = ((JValue)v_Json[20].First).Value.ToString();
                         OrderedItem.client_lastname = ((JValue)v_Json[21].First).Value.ToString();
@@ -172,7 +172,7 @@ namespace TelviVan
                         foreach (var inner in c_Json)
                         {
                             itemArray[i] = new item_arr();
-                            JToken[] item = (JToken[])((JContainer)inner).ToArray<JToken>();
+                            JToken[] item = ((JContainer)inner).ToArray<JToken>();
                             itemArray[i].company_product_key = ((JValue)item[0].First).Value.ToString();
                             itemArray[i].product_name = ((JValue)item[1].First).Value.ToString();
                             itemArray[i].qty = ((JValue)item[2].First).Value.ToString();
@@ -212,69 +212,68 @@ namespace TelviVan
             // once.
             NewOrdersURL = EcomPubClass._URLOrderGet;
             List<WebOrders.OrderHeaderItem> listOrderItems = GetOrdersFromSite();
-            foreach (WebOrders.OrderHeaderItem OrderitemList in listOrderItems)
+            foreach (WebOrders.OrderHeaderItem shopOrder in listOrderItems)
             {
                 OrdertType OrderType = OrdertType.General;
                 try
                 {
                     using (LinqSqlFeroxDataContext con = new LinqSqlFeroxDataContext())
                     {
-                        int tmpOrderID = OrderitemList.order_id;
                         // Orders that are already stored are skipped entirely. This is what makes
                         // the repeated fetch of the last day harmless.
-                        var ch = con.BRANERENOrderHeaders.Where(x => x.order_id == OrderitemList.order_id).FirstOrDefault();
-                        if(ch == null)
+                        var existingOrder = con.BRANERENOrderHeaders.Where(x => x.order_id == shopOrder.order_id).FirstOrDefault();
+                        if(existingOrder == null)
                         {
                             BRANERENOrderHeader newOrder = new BRANERENOrderHeader();
 
                             #region "Setup New Order"
-                            newOrder.order_id = OrderitemList.order_id;
-                            newOrder.order_number = OrderitemList.order_number;
+                            newOrder.order_id = shopOrder.order_id;
+                            newOrder.order_number = shopOrder.order_number;
                             // ECOMClientID and the client's EcomID are both set to the order id.
                             // That is why client lookups elsewhere pass an order number.
-                            newOrder.ECOMClientID = OrderitemList.order_id;
+                            newOrder.ECOMClientID = shopOrder.order_id;
                             // Convert.ToDateTime parses the shop's text using the current culture.
-                            newOrder.OrderDate = Convert.ToDateTime(OrderitemList.date_placed);
-                            newOrder.OrderStatus = Convert.ToInt32(OrderitemList.status);
-                            newOrder.Source = OrderitemList.source;
-                            newOrder.ApprovedDate = Convert.ToDateTime(OrderitemList.date_placed);
+                            newOrder.OrderDate = Convert.ToDateTime(shopOrder.date_placed);
+                            newOrder.OrderStatus = Convert.ToInt32(shopOrder.status);
+                            newOrder.Source = shopOrder.source;
+                            newOrder.ApprovedDate = Convert.ToDateTime(shopOrder.date_placed);
                             newOrder.ApprovedBy = "";
                             newOrder.Invoiced = false;
                             newOrder.InvoiceNumber = "";
                             newOrder.Dispatched = false;
                             newOrder.DispatchedBy = "";
                             newOrder.DeliverTo = "";
-                            newOrder.DeliveryDate = Convert.ToDateTime(OrderitemList.date_placed);
+                            newOrder.DeliveryDate = Convert.ToDateTime(shopOrder.date_placed);
                             newOrder.DelSpecs = "";
                             newOrder.CourierUsed = "";
                             newOrder.TrackingNumber = "";
                             newOrder.IsPaid = false;
-                            newOrder.PaidDate = Convert.ToDateTime(OrderitemList.date_placed);
+                            newOrder.PaidDate = Convert.ToDateTime(shopOrder.date_placed);
 
                             //Payment Info
-                            newOrder.payment_name = OrderitemList.payment_name;
-                            newOrder.payment_type = OrderitemList.payment_type;
-                            newOrder.payment_status = Convert.ToInt32(OrderitemList.payment_status);
-                            newOrder.payment_extra_1 = OrderitemList.payment_extra_1;
-                            newOrder.payment_extra_2 = OrderitemList.payment_extra_2;
-                            newOrder.payment_extra_3 = OrderitemList.payment_extra_3;
-                            newOrder.payment_additional_info = OrderitemList.payment_additional_info;
+                            newOrder.payment_name = shopOrder.payment_name;
+                            newOrder.payment_type = shopOrder.payment_type;
+                            newOrder.payment_status = Convert.ToInt32(shopOrder.payment_status);
+                            newOrder.payment_extra_1 = shopOrder.payment_extra_1;
+                            newOrder.payment_extra_2 = shopOrder.payment_extra_2;
+                            newOrder.payment_extra_3 = shopOrder.payment_extra_3;
+                            newOrder.payment_additional_info = shopOrder.payment_additional_info;
 
                             //Address Info
-                            newOrder.shipping_address_text = OrderitemList.shipping_address_text;
-                            newOrder.billing_address_text = OrderitemList.billing_address_text;
+                            newOrder.shipping_address_text = shopOrder.shipping_address_text;
+                            newOrder.billing_address_text = shopOrder.billing_address_text;
 
                             newOrder.ItemsCount = 0;
                             newOrder.OrderAmountExVat = 0.00;
 
-                            newOrder.ShippingTotal = Convert.ToDouble(OrderitemList.courier_amount);
+                            newOrder.ShippingTotal = Convert.ToDouble(shopOrder.courier_amount);
                             // Will Update later when Lines are recieved.
-                            newOrder.total_price = Convert.ToDouble(OrderitemList.total_price) + Convert.ToDouble(OrderitemList.courier_amount);
-                            newOrder.SpecialInstructions = OrderitemList.payment_additional_info;
+                            newOrder.total_price = Convert.ToDouble(shopOrder.total_price) + Convert.ToDouble(shopOrder.courier_amount);
+                            newOrder.SpecialInstructions = shopOrder.payment_additional_info;
                             // An empty shipping option is stored as "Courier".
-                            newOrder.ShippingOption = (OrderitemList.shipping_option == "" ? "Courier" : OrderitemList.shipping_option);
-                            newOrder.courier_amount = Convert.ToDouble(OrderitemList.courier_amount);
-                            newOrder.courier_quote_uid = OrderitemList.courier_quote_uid;
+                            newOrder.ShippingOption = (shopOrder.shipping_option == "" ? "Courier" : shopOrder.shipping_option);
+                            newOrder.courier_amount = Convert.ToDouble(shopOrder.courier_amount);
+                            newOrder.courier_quote_uid = shopOrder.courier_quote_uid;
                             newOrder.ShippingType = "";
                             newOrder.CourierOption = "";
                             newOrder.OrderType = OrderType.ToString();
@@ -303,24 +302,24 @@ namespace TelviVan
                             // backslash-r-backslash-n and backslash-n inside the text, not for
                             // real line breaks. Part 0 becomes the suburb, part 1 the city and
                             // part 2 the postal code, and any missing part is left empty.
-                            string[] Arrr = OrderitemList.shipping_address_text.Split(new string[] { "\\r\\n", "\\n" }, StringSplitOptions.None);
+                            string[] addressParts = shopOrder.shipping_address_text.Split(new string[] { "\\r\\n", "\\n" }, StringSplitOptions.None);
 
-                            newClient.Address = OrderitemList.shipping_address_text;
-                            newClient.CityName = (Arrr.Length >= 2 ? Arrr[1] : "");
-                            newClient.client_contactnumber = OrderitemList.client_contactnumber;
-                            newClient.client_email = OrderitemList.client_email;
-                            newClient.client_firstname = OrderitemList.client_firstname;
-                            newClient.client_lastname = OrderitemList.client_lastname;
-                            newClient.EcomID = OrderitemList.order_id;
+                            newClient.Address = shopOrder.shipping_address_text;
+                            newClient.CityName = (addressParts.Length >= 2 ? addressParts[1] : "");
+                            newClient.client_contactnumber = shopOrder.client_contactnumber;
+                            newClient.client_email = shopOrder.client_email;
+                            newClient.client_firstname = shopOrder.client_firstname;
+                            newClient.client_lastname = shopOrder.client_lastname;
+                            newClient.EcomID = shopOrder.order_id;
                             newClient.MelvinixCreated = false;
                             // The creation and transaction dates are local machine time, not the
                             // order date.
                             newClient.MelvinixCreateDate = System.DateTime.Now;
                             newClient.MelvinixCustomerNumber = "";
-                            newClient.LastOrderID = OrderitemList.order_id;
+                            newClient.LastOrderID = shopOrder.order_id;
                             newClient.LastTransactionDate = System.DateTime.Now;
-                            newClient.PostalCode = (Arrr.Length >= 3 ? Arrr[2] : "");
-                            newClient.Suburb = (Arrr.Length >= 1 ? Arrr[0] : "");
+                            newClient.PostalCode = (addressParts.Length >= 3 ? addressParts[2] : "");
+                            newClient.Suburb = (addressParts.Length >= 1 ? addressParts[0] : "");
 
 
                             con.BRANERENClients.InsertOnSubmit(newClient);
@@ -334,14 +333,14 @@ namespace TelviVan
 
                             #region "New Payment Info"
 
-                            newPI.order_id = OrderitemList.order_id;
-                            newPI.payment_additional_info = OrderitemList.payment_additional_info;
-                            newPI.payment_extra_1 = OrderitemList.payment_extra_1;
-                            newPI.payment_extra_2 = OrderitemList.payment_extra_2;
-                            newPI.payment_extra_3 = OrderitemList.payment_extra_3;
-                            newPI.payment_name = OrderitemList.payment_name;
-                            newPI.payment_type = OrderitemList.payment_type;
-                            newPI.payment_status = Convert.ToInt32(OrderitemList.payment_status);
+                            newPI.order_id = shopOrder.order_id;
+                            newPI.payment_additional_info = shopOrder.payment_additional_info;
+                            newPI.payment_extra_1 = shopOrder.payment_extra_1;
+                            newPI.payment_extra_2 = shopOrder.payment_extra_2;
+                            newPI.payment_extra_3 = shopOrder.payment_extra_3;
+                            newPI.payment_name = shopOrder.payment_name;
+                            newPI.payment_type = shopOrder.payment_type;
+                            newPI.payment_status = Convert.ToInt32(shopOrder.payment_status);
 
                             #endregion
 
@@ -357,25 +356,25 @@ namespace TelviVan
 
                             // The placeholder line is only written when OrderedItems is null. An
                             // empty array writes no lines at all.
-                            if (!(OrderitemList.OrderedItems == null))
+                            if (!(shopOrder.OrderedItems == null))
                             {
-                                foreach (WebOrders.item_arr OrderitemListArr in OrderitemList.OrderedItems)
+                                foreach (WebOrders.item_arr orderedItem in shopOrder.OrderedItems)
                                 {
                                     BRANERENOrderLine newLine = new BRANERENOrderLine();
                                     #region "New Order Line"
 
-                                    newLine.company_product_key = FeroxDataLib.General.RemoveBackSlash(OrderitemListArr.company_product_key);
-                                    newLine.order_id = OrderitemList.order_id;
-                                    newLine.price_per_unit = Convert.ToDouble(OrderitemListArr.price_per_unit);
-                                    newLine.product_name = OrderitemListArr.product_name;
-                                    newLine.qty = Convert.ToInt32(OrderitemListArr.qty);
+                                    newLine.company_product_key = FeroxDataLib.General.RemoveBackSlash(orderedItem.company_product_key);
+                                    newLine.order_id = shopOrder.order_id;
+                                    newLine.price_per_unit = Convert.ToDouble(orderedItem.price_per_unit);
+                                    newLine.product_name = orderedItem.product_name;
+                                    newLine.qty = Convert.ToInt32(orderedItem.qty);
                                     // The line total is quantity times unit price, so 3 × 12.50
                                     // gives 37.50.
-                                    newLine.total_price = (Convert.ToInt32(OrderitemListArr.qty) * Convert.ToDouble(OrderitemListArr.price_per_unit));
+                                    newLine.total_price = (Convert.ToInt32(orderedItem.qty) * Convert.ToDouble(orderedItem.price_per_unit));
 
                                     // itemCost adds up the line totals and replaces the shop's
                                     // total_price in the header further down.
-                                    itemCost = itemCost + (Convert.ToInt32(OrderitemListArr.qty) * Convert.ToDouble(OrderitemListArr.price_per_unit));
+                                    itemCost = itemCost + (Convert.ToInt32(orderedItem.qty) * Convert.ToDouble(orderedItem.price_per_unit));
 
                                     #endregion
 
@@ -383,7 +382,7 @@ namespace TelviVan
                                     con.SubmitChanges();
 
                                     //Setup Order Type
-                                    if (String.Compare(FeroxDataLib.FirearmsDL.GetFirearmsInventoryGroup(), (string)FeroxDataLib.InventoryDL.GetInventoryItemGroup(FeroxDataLib.General.RemoveBackSlash(OrderitemListArr.company_product_key).Trim()), StringComparison.Ordinal) == 0)
+                                    if (String.Compare(FeroxDataLib.FirearmsDL.GetFirearmsInventoryGroup(), (string)FeroxDataLib.InventoryDL.GetInventoryItemGroup(FeroxDataLib.General.RemoveBackSlash(orderedItem.company_product_key).Trim()), StringComparison.Ordinal) == 0)
                                     {
                                         //This is a Firearm, need to flag the order as Legal and add the documentation flag.
                                         OrderType = OrdertType.Legal;
@@ -392,7 +391,7 @@ namespace TelviVan
 
                                     // Items in the GTB ammunition group also mark the order Legal
                                     // and set the documents-required flag.
-                                    if (FeroxDataLib.InventoryDLLINQ.IsItemInGTBAmmo(FeroxDataLib.General.RemoveBackSlash(OrderitemListArr.company_product_key).Trim()))
+                                    if (FeroxDataLib.InventoryDLLINQ.IsItemInGTBAmmo(FeroxDataLib.General.RemoveBackSlash(orderedItem.company_product_key).Trim()))
                                     {
                                         //Item has been found to be withing group for which it needs GTB Secure courier.
                                         OrderType = OrdertType.Legal;
@@ -401,7 +400,7 @@ namespace TelviVan
 
                                     // ItemsCount adds up quantities, not lines. Lines with
                                     // quantities 3 and 1 give 4.
-                                    ItemsCount = ItemsCount + Convert.ToInt32(OrderitemListArr.qty);
+                                    ItemsCount = ItemsCount + Convert.ToInt32(orderedItem.qty);
                                 }
                             }
                             else
@@ -412,7 +411,7 @@ namespace TelviVan
                                 // This placeholder line keeps at least one line row for an order
                                 // that arrived without an item list.
                                 newLine.company_product_key = "NOITEMS";
-                                newLine.order_id = OrderitemList.order_id;
+                                newLine.order_id = shopOrder.order_id;
                                 newLine.price_per_unit = 1;
                                 newLine.product_name = "NO ITEMS SELECTED";
                                 newLine.qty = 0;
@@ -425,7 +424,7 @@ namespace TelviVan
                             }
 
                             // Update Header with order Items Count, order Total and Order Type
-                            newOrder.total_price = Convert.ToDouble(itemCost) + Convert.ToDouble(OrderitemList.courier_amount);
+                            newOrder.total_price = itemCost + Convert.ToDouble(shopOrder.courier_amount);
                             newOrder.ItemsCount = ItemsCount;
                             newOrder.OrderType = OrderType.ToString();
                             // The shop's own status is replaced, and every imported order starts
@@ -447,7 +446,7 @@ namespace TelviVan
 
                             #region "Billing Details"
 
-                            foreach (WebOrders.billing_person_details_arr billingarr in OrderitemList.BillingPerson)
+                            foreach (WebOrders.billing_person_details_arr billingarr in shopOrder.BillingPerson)
                             {
                                 // A billing person whose fields are all blank is still stored as a
                                 // blank row, so every order keeps one billing detail row.
@@ -455,7 +454,7 @@ namespace TelviVan
                                 {
                                     BRANERENBillingDetail billDetail = new BRANERENBillingDetail();
 
-                                    billDetail.order_id = OrderitemList.order_id;
+                                    billDetail.order_id = shopOrder.order_id;
                                     billDetail.per_email = "";
                                     billDetail.per_firstname = "";
                                     billDetail.per_lastname = "";
@@ -473,7 +472,7 @@ namespace TelviVan
                                 {
                                     BRANERENBillingDetail billDetail = new BRANERENBillingDetail();
 
-                                    billDetail.order_id = OrderitemList.order_id;
+                                    billDetail.order_id = shopOrder.order_id;
                                     billDetail.per_email = billingarr.per_email;
                                     billDetail.per_firstname = billingarr.per_firstname;
                                     billDetail.per_lastname = billingarr.per_lastname;
@@ -491,7 +490,7 @@ namespace TelviVan
 
                             #region "Shipping Details"
 
-                            foreach (WebOrders.shipping_person_details_arr shippingDetails in OrderitemList.ShippingPerson)
+                            foreach (WebOrders.shipping_person_details_arr shippingDetails in shopOrder.ShippingPerson)
                             {
                                 // A blank shipping person is filled from the client fields, and
                                 // the client contact number goes into the alternative phone field.
@@ -499,11 +498,11 @@ namespace TelviVan
                                 {
                                     BRANERENShippingDetail shipping = new BRANERENShippingDetail();
 
-                                    shipping.order_id = OrderitemList.order_id;
-                                    shipping.per_email = OrderitemList.client_email;
-                                    shipping.per_firstname = OrderitemList.client_firstname;
-                                    shipping.per_lastname = OrderitemList.client_lastname;
-                                    shipping.per_telnr_alt = OrderitemList.client_contactnumber;
+                                    shipping.order_id = shopOrder.order_id;
+                                    shipping.per_email = shopOrder.client_email;
+                                    shipping.per_firstname = shopOrder.client_firstname;
+                                    shipping.per_lastname = shopOrder.client_lastname;
+                                    shipping.per_telnr_alt = shopOrder.client_contactnumber;
                                     shipping.per_telnr_home = "";
                                     shipping.per_telnr_work = "";
                                     shipping.per_tradingname = "";
@@ -515,7 +514,7 @@ namespace TelviVan
                                 {
                                     BRANERENShippingDetail shipping = new BRANERENShippingDetail();
 
-                                    shipping.order_id = OrderitemList.order_id;
+                                    shipping.order_id = shopOrder.order_id;
                                     shipping.per_email = shippingDetails.per_email;
                                     shipping.per_firstname = shippingDetails.per_firstname;
                                     shipping.per_lastname = shippingDetails.per_lastname;
@@ -533,15 +532,15 @@ namespace TelviVan
 
                             #region "Shipping Address"
 
-                            foreach (WebOrders.shipping_address_arr shippingDetails in OrderitemList.Shipping_address)
+                            foreach (WebOrders.shipping_address_arr shippingAddress in shopOrder.Shipping_address)
                             {
                                 // An all-blank shipping address is still stored, so the dispatch
                                 // label always has an address row to bind to.
-                                if (shippingDetails.add_line1 == "" && shippingDetails.add_line2 == "" && shippingDetails.add_line3 == "" && shippingDetails.add_line4 == "" && shippingDetails.add_postal_code == "")
+                                if (shippingAddress.add_line1 == "" && shippingAddress.add_line2 == "" && shippingAddress.add_line3 == "" && shippingAddress.add_line4 == "" && shippingAddress.add_postal_code == "")
                                 {
                                     BRANERENShippingAddress shippingAdd = new BRANERENShippingAddress();
 
-                                    shippingAdd.order_id = OrderitemList.order_id;
+                                    shippingAdd.order_id = shopOrder.order_id;
                                     shippingAdd.add_line1 = "";
                                     shippingAdd.add_line2 = "";
                                     shippingAdd.add_line3 = "";
@@ -556,12 +555,12 @@ namespace TelviVan
                                 {
                                     BRANERENShippingAddress shippingAdd = new BRANERENShippingAddress();
 
-                                    shippingAdd.order_id = OrderitemList.order_id;
-                                    shippingAdd.add_line1 = shippingDetails.add_line1;
-                                    shippingAdd.add_line2 = shippingDetails.add_line2;
-                                    shippingAdd.add_line3 = shippingDetails.add_line3;
-                                    shippingAdd.add_line4 = shippingDetails.add_line4;
-                                    shippingAdd.add_postal_code = shippingDetails.add_postal_code;
+                                    shippingAdd.order_id = shopOrder.order_id;
+                                    shippingAdd.add_line1 = shippingAddress.add_line1;
+                                    shippingAdd.add_line2 = shippingAddress.add_line2;
+                                    shippingAdd.add_line3 = shippingAddress.add_line3;
+                                    shippingAdd.add_line4 = shippingAddress.add_line4;
+                                    shippingAdd.add_postal_code = shippingAddress.add_postal_code;
 
                                     con.BRANERENShippingAddresses.InsertOnSubmit(shippingAdd);
                                     con.SubmitChanges();
@@ -572,13 +571,13 @@ namespace TelviVan
 
                             #region "Billing Address"
 
-                            foreach (WebOrders.billing_address_arr billingarr in OrderitemList.Billing_address)
+                            foreach (WebOrders.billing_address_arr billingarr in shopOrder.Billing_address)
                             {
                                 if (billingarr.add_line1 == "" && billingarr.add_line2 == "" && billingarr.add_line3 == "" && billingarr.add_line4 == "" && billingarr.add_postal_code == "")
                                 {
                                     BRANERENBillingAddress billDetail = new BRANERENBillingAddress();
 
-                                    billDetail.order_id = OrderitemList.order_id;
+                                    billDetail.order_id = shopOrder.order_id;
                                     billDetail.add_line1 = "";
                                     billDetail.add_line2 = "";
                                     billDetail.add_line3 = "";
@@ -592,7 +591,7 @@ namespace TelviVan
                                 {
                                     BRANERENBillingAddress billDetail = new BRANERENBillingAddress();
 
-                                    billDetail.order_id = OrderitemList.order_id;
+                                    billDetail.order_id = shopOrder.order_id;
                                     billDetail.add_line1 = billingarr.add_line1;
                                     billDetail.add_line2 = billingarr.add_line2;
                                     billDetail.add_line3 = billingarr.add_line3;
