@@ -721,34 +721,34 @@ namespace TelviVan
 
         public static BRANERENOrderHeader GetECommHeader(int OrderNumber)
         {
-            BRANERENOrderHeader con = new BRANERENOrderHeader();
+            BRANERENOrderHeader header;
             using (LinqSqlFeroxDataContext dbContext = new LinqSqlFeroxDataContext())
             {
-                con = dbContext.BRANERENOrderHeaders.Where(x => x.order_id == OrderNumber).FirstOrDefault();
+                header = dbContext.BRANERENOrderHeaders.Where(x => x.order_id == OrderNumber).FirstOrDefault();
             }
 
-            return con;
+            return header;
         }
 
         public static List<BRANERENOrderLine> GetECommOrderLines(int eCommOrderID)
         {
-            List<BRANERENOrderLine> con = new List<BRANERENOrderLine>();
+            List<BRANERENOrderLine> lines;
             using (LinqSqlFeroxDataContext dbContext = new LinqSqlFeroxDataContext())
             {
-                con = dbContext.BRANERENOrderLines.Where(x => x.order_id == eCommOrderID).ToList();
+                lines = dbContext.BRANERENOrderLines.Where(x => x.order_id == eCommOrderID).ToList();
             }
 
-            return con;
+            return lines;
         }
 
         public static BRANERENClient GetECommClient(int OrderClient)
         {
-            BRANERENClient con = new BRANERENClient();
+            BRANERENClient client;
             using (LinqSqlFeroxDataContext dbContext = new LinqSqlFeroxDataContext())
             {
-                con = dbContext.BRANERENClients.Where(x => x.EcomID == OrderClient).FirstOrDefault();
+                client = dbContext.BRANERENClients.Where(x => x.EcomID == OrderClient).FirstOrDefault();
             }
-            return con;
+            return client;
         }
 
         /// <summary>
@@ -760,7 +760,7 @@ namespace TelviVan
             // The payload is built by hand, and the ids are written as bare JSON numbers.
             string Payload = "{\"order_id\":" + OrderID + ",\"status_code\":" + OStatus + ",\"message\":\"order update\",\"source\":\"local\"}";
             string[] Err = new string[] { "", "" };
-            string LEResponse = clsLEWebCalls.WebRequest(EcomPubClass._URLOrderUpdate, Payload, EcomPubClass._Username, EcomPubClass._Password, "POST", out Err);
+            clsLEWebCalls.WebRequest(EcomPubClass._URLOrderUpdate, Payload, EcomPubClass._Username, EcomPubClass._Password, "POST", out Err);
 
             if (Err[0] == "0")
             {
@@ -776,25 +776,21 @@ namespace TelviVan
         {
             try
             {
-                BRANERENOrderHeader TherEC = new BRANERENOrderHeader();
-                TherEC = GetECommHeader(OrderNumber);
+                BRANERENOrderHeader header = GetECommHeader(OrderNumber);
 
-                List<BRANERENOrderLine> TheOls = new List<BRANERENOrderLine>();
-                TheOls = GetECommOrderLines(OrderNumber);
+                List<BRANERENOrderLine> lines = GetECommOrderLines(OrderNumber);
 
-                BRANERENClient TheCli = new BRANERENClient();
                 // The client is looked up by order number because EcomID was set to the order id
                 // at import.
-                TheCli = GetECommClient(OrderNumber);
+                BRANERENClient client = GetECommClient(OrderNumber);
 
-                GenPrinting.ReportParameters tmpreportItemList = new GenPrinting.ReportParameters();
-                tmpreportItemList = GenPrinting.GetReportParameters(false);
+                GenPrinting.ReportParameters reportParameters = GenPrinting.GetReportParameters(false);
 
-                rptOrder rEP = new rptOrder();
-                rEP.bsHeader.DataSource = TherEC;
-                rEP.bsLines.DataSource = TheOls;
-                rEP.bsClient.DataSource = TheCli;
-                rEP.bsReportParameters.DataSource = tmpreportItemList;
+                rptOrder report = new rptOrder();
+                report.bsHeader.DataSource = header;
+                report.bsLines.DataSource = lines;
+                report.bsClient.DataSource = client;
+                report.bsReportParameters.DataSource = reportParameters;
 
                 if (!Preview)
                 {
@@ -802,7 +798,7 @@ namespace TelviVan
                     // "Online". Otherwise only a message is shown.
                     if (PrinterStatusHelper.CheckPrinterStatus(FeroxDataLib.UserInfo.GetUserA4Printer(PubClass.PUserName)).ToString() == "Online")
                     {
-                        rEP.Print(FeroxDataLib.UserInfo.GetUserA4Printer(PubClass.PUserName));
+                        report.Print(FeroxDataLib.UserInfo.GetUserA4Printer(PubClass.PUserName));
                     }
                     else
                     {
@@ -814,7 +810,7 @@ namespace TelviVan
                 // printer.
                 if (Preview == true)
                 {
-                    ReportPrintTool printTool = new ReportPrintTool(rEP);
+                    ReportPrintTool printTool = new ReportPrintTool(report);
                     printTool.ShowPreview();
                 }
             }
@@ -830,67 +826,62 @@ namespace TelviVan
         /// </summary>
         public static rptOrder ExportOrder(int OrderNumber)
         {
-            rptOrder rEP = new rptOrder();
+            rptOrder report = new rptOrder();
             try
             {
 
-                BRANERENOrderHeader TherEC = new BRANERENOrderHeader();
-                TherEC = GetECommHeader(OrderNumber);
+                BRANERENOrderHeader header = GetECommHeader(OrderNumber);
 
-                List<BRANERENOrderLine> TheOls = new List<BRANERENOrderLine>();
-                TheOls = GetECommOrderLines(OrderNumber);
+                List<BRANERENOrderLine> lines = GetECommOrderLines(OrderNumber);
 
-                BRANERENClient TheCli = new BRANERENClient();
-                TheCli = GetECommClient(OrderNumber);
+                BRANERENClient client = GetECommClient(OrderNumber);
 
-                GenPrinting.ReportParameters tmpreportItemList = new GenPrinting.ReportParameters();
-                tmpreportItemList = GenPrinting.GetReportParameters(false);
+                GenPrinting.ReportParameters reportParameters = GenPrinting.GetReportParameters(false);
 
-                rEP.bsHeader.DataSource = TherEC;
-                rEP.bsLines.DataSource = TheOls;
-                rEP.bsClient.DataSource = TheCli;
-                rEP.bsReportParameters.DataSource = tmpreportItemList;
+                report.bsHeader.DataSource = header;
+                report.bsLines.DataSource = lines;
+                report.bsClient.DataSource = client;
+                report.bsReportParameters.DataSource = reportParameters;
             }
             catch (Exception)
             {
 
             }
 
-            return rEP;
+            return report;
         }
 
         public static void PrintOrderDispatchLabel(int SelectedOrderID)
         {
             try
             {
-                BRANERENOrderHeader TherEC = new BRANERENOrderHeader();
+                BRANERENOrderHeader header = new BRANERENOrderHeader();
                 using LinqSqlFeroxDataContext rCon = new LinqSqlFeroxDataContext();
-                List<BRANERENOrderLine> TheOls = new List<BRANERENOrderLine>();
-                List<BRANERENShippingDetail> TheCli = new List<BRANERENShippingDetail>();
-                List<BRANERENShippingAddress> SAD = new List<BRANERENShippingAddress>();
+                List<BRANERENOrderLine> lines = new List<BRANERENOrderLine>();
+                List<BRANERENShippingDetail> shippingDetails = new List<BRANERENShippingDetail>();
+                List<BRANERENShippingAddress> shippingAddresses = new List<BRANERENShippingAddress>();
 
-                TherEC = rCon.BRANERENOrderHeaders.Where(x => x.order_id == SelectedOrderID).FirstOrDefault();
+                header = rCon.BRANERENOrderHeaders.Where(x => x.order_id == SelectedOrderID).FirstOrDefault();
                 // Lines are read through the header's association, so this line depends on the
                 // header having been found.
-                TheOls = TherEC.BRANERENOrderLines.Where(x => x.order_id == SelectedOrderID).ToList();
-                TheCli = rCon.BRANERENShippingDetails.Where(x => x.order_id == SelectedOrderID).ToList();
-                SAD = rCon.BRANERENShippingAddresses.Where(x => x.order_id == SelectedOrderID).ToList();
+                lines = header.BRANERENOrderLines.Where(x => x.order_id == SelectedOrderID).ToList();
+                shippingDetails = rCon.BRANERENShippingDetails.Where(x => x.order_id == SelectedOrderID).ToList();
+                shippingAddresses = rCon.BRANERENShippingAddresses.Where(x => x.order_id == SelectedOrderID).ToList();
 
-                GenPrinting.ReportParameters tmpreportItemList = new GenPrinting.ReportParameters();
-                tmpreportItemList = GenPrinting.GetReportParameters(false);
+                GenPrinting.ReportParameters reportParameters = GenPrinting.GetReportParameters(false);
 
-                rptOrderDispLabel rEP = new rptOrderDispLabel();
-                rEP.bsHeader.DataSource = TherEC;
-                rEP.bsLines.DataSource = TheOls;
-                rEP.bsClient.DataSource = TheCli;
-                rEP.bsShippingAddress.DataSource = SAD;
-                rEP.bsReportParameters.DataSource = tmpreportItemList;
+                rptOrderDispLabel report = new rptOrderDispLabel();
+                report.bsHeader.DataSource = header;
+                report.bsLines.DataSource = lines;
+                report.bsClient.DataSource = shippingDetails;
+                report.bsShippingAddress.DataSource = shippingAddresses;
+                report.bsReportParameters.DataSource = reportParameters;
 
 
                 if (PrinterStatusHelper.CheckPrinterStatus(FeroxDataLib.UserInfo.GetUserA4Printer(PubClass.PUserName)).ToString() == "Online")
                 {
-                    rEP.Print(FeroxDataLib.UserInfo.GetUserA4Printer(PubClass.PUserName));
-                    rEP.Dispose();
+                    report.Print(FeroxDataLib.UserInfo.GetUserA4Printer(PubClass.PUserName));
+                    report.Dispose();
                 }
                 else
                 {
@@ -909,33 +900,32 @@ namespace TelviVan
         /// </summary>
         public static rptOrderDispLabel GetOrderDispatchLabel(int SelectedOrderID)
         {
-            rptOrderDispLabel rEP = new rptOrderDispLabel();
+            rptOrderDispLabel report = new rptOrderDispLabel();
             try
             {
-                BRANERENOrderHeader TherEC = new BRANERENOrderHeader();
+                BRANERENOrderHeader header = new BRANERENOrderHeader();
                 using LinqSqlFeroxDataContext rCon = new LinqSqlFeroxDataContext();
-                List<BRANERENOrderLine> TheOls = new List<BRANERENOrderLine>();
-                List<BRANERENShippingDetail> TheCli = new List<BRANERENShippingDetail>();
-                List<BRANERENShippingAddress> SAD = new List<BRANERENShippingAddress>();
+                List<BRANERENOrderLine> lines = new List<BRANERENOrderLine>();
+                List<BRANERENShippingDetail> shippingDetails = new List<BRANERENShippingDetail>();
+                List<BRANERENShippingAddress> shippingAddresses = new List<BRANERENShippingAddress>();
 
-                TherEC = rCon.BRANERENOrderHeaders.Where(x => x.order_id == SelectedOrderID).FirstOrDefault();
-                TheOls = TherEC.BRANERENOrderLines.Where(x => x.order_id == SelectedOrderID).ToList();
-                TheCli = rCon.BRANERENShippingDetails.Where(x => x.order_id == SelectedOrderID).ToList();
-                SAD = rCon.BRANERENShippingAddresses.Where(x => x.order_id == SelectedOrderID).ToList();
+                header = rCon.BRANERENOrderHeaders.Where(x => x.order_id == SelectedOrderID).FirstOrDefault();
+                lines = header.BRANERENOrderLines.Where(x => x.order_id == SelectedOrderID).ToList();
+                shippingDetails = rCon.BRANERENShippingDetails.Where(x => x.order_id == SelectedOrderID).ToList();
+                shippingAddresses = rCon.BRANERENShippingAddresses.Where(x => x.order_id == SelectedOrderID).ToList();
 
-                GenPrinting.ReportParameters tmpreportItemList = new GenPrinting.ReportParameters();
-                tmpreportItemList = GenPrinting.GetReportParameters(false);
+                GenPrinting.ReportParameters reportParameters = GenPrinting.GetReportParameters(false);
 
-                rEP.bsHeader.DataSource = TherEC;
-                rEP.bsLines.DataSource = TheOls;
-                rEP.bsClient.DataSource = TheCli;
-                rEP.bsShippingAddress.DataSource = SAD;
-                rEP.bsReportParameters.DataSource = tmpreportItemList;
+                report.bsHeader.DataSource = header;
+                report.bsLines.DataSource = lines;
+                report.bsClient.DataSource = shippingDetails;
+                report.bsShippingAddress.DataSource = shippingAddresses;
+                report.bsReportParameters.DataSource = reportParameters;
             }
             catch (Exception)
             { }
 
-            return rEP;
+            return report;
         }
 
         public static void EMailOrderDirect(string MailFromAddress, string ToAddress, string Body, out Boolean Success, int OrderID)
@@ -952,7 +942,6 @@ namespace TelviVan
             string appStartPath = Path.GetDirectoryName(Application.ExecutablePath);
             String tempLocX = appStartPath + @"\Temp\";
 
-            string Aname = tempLocX + "temp.html";
             try
             {
 
@@ -1021,12 +1010,12 @@ namespace TelviVan
                 CustEditPre.Dispose();
                 report.Dispose();
 
-                string SmtpServerx = "C/ORDER/" + OrderID.ToString();
+                string subject = "C/ORDER/" + OrderID.ToString();
                 attachmentPath.Add(tempLocX + "WebOrder" + OrderID.ToString() + ".pdf");
                 string strResult = string.Empty;
 
                 SmtpClient oSmtp = new SmtpClient();
-                SendMail.SendEMail(oSmtp, MailFromAddress, SmtpServerx, ToAddress, "", attachmentPath, out strResult);
+                SendMail.SendEMail(oSmtp, MailFromAddress, subject, ToAddress, "", attachmentPath, out strResult);
 
                 // Success is true only when SendEMail reports an empty result string. An exception
                 // anywhere above leaves Success false.
@@ -1324,9 +1313,9 @@ namespace TelviVan
                     );
             }
 
-            public OrderStatus Get(int foo)
+            public OrderStatus Get(int index)
             {
-                return (OrderStatus)foo;
+                return (OrderStatus)index;
             }
         }
 
