@@ -130,7 +130,7 @@ namespace TelviVan
             this.panelControl4 = new DevExpress.XtraEditors.PanelControl();
             this.lblMailing = new DevExpress.XtraEditors.LabelControl();
             this.chkDocsReceived = new DevExpress.XtraEditors.CheckEdit();
-            this.chkDockRequired = new DevExpress.XtraEditors.CheckEdit();
+            this.chkDocsRequired = new DevExpress.XtraEditors.CheckEdit();
             this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl43 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl40 = new DevExpress.XtraEditors.LabelControl();
@@ -341,7 +341,7 @@ namespace TelviVan
             ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
             this.panelControl4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.chkDocsReceived.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkDockRequired.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkDocsRequired.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsOrderLines)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvLineItems)).BeginInit();
@@ -1011,7 +1011,7 @@ namespace TelviVan
         private DevExpress.XtraEditors.PanelControl panelControl4;
         private DevExpress.XtraEditors.LabelControl lblMailing;
         private DevExpress.XtraEditors.CheckEdit chkDocsReceived;
-        private DevExpress.XtraEditors.CheckEdit chkDockRequired;
+        private DevExpress.XtraEditors.CheckEdit chkDocsRequired;
         private DevExpress.XtraEditors.SimpleButton simpleButton1;
         private DevExpress.XtraEditors.LabelControl labelControl43;
         private DevExpress.XtraEditors.LabelControl labelControl40;

@@ -47,18 +47,18 @@ namespace TelviVan
             this.chkDocsReceived.Size = new System.Drawing.Size(135, 19);
             this.chkDocsReceived.TabIndex = 65;
             // 
-            // chkDockRequired
+            // chkDocsRequired
             // 
-            this.chkDockRequired.CausesValidation = false;
-            this.chkDockRequired.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrders, "DocumentsRequired", true));
-            this.chkDockRequired.Location = new System.Drawing.Point(91, 82);
-            this.chkDockRequired.MenuManager = this.barManager1;
-            this.chkDockRequired.Name = "chkDockRequired";
-            this.chkDockRequired.Properties.Caption = "Documents Required";
-            this.chkDockRequired.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Radio;
-            this.chkDockRequired.Properties.ReadOnly = true;
-            this.chkDockRequired.Size = new System.Drawing.Size(135, 19);
-            this.chkDockRequired.TabIndex = 64;
+            this.chkDocsRequired.CausesValidation = false;
+            this.chkDocsRequired.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrders, "DocumentsRequired", true));
+            this.chkDocsRequired.Location = new System.Drawing.Point(91, 82);
+            this.chkDocsRequired.MenuManager = this.barManager1;
+            this.chkDocsRequired.Name = "chkDocsRequired";
+            this.chkDocsRequired.Properties.Caption = "Documents Required";
+            this.chkDocsRequired.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Radio;
+            this.chkDocsRequired.Properties.ReadOnly = true;
+            this.chkDocsRequired.Size = new System.Drawing.Size(135, 19);
+            this.chkDocsRequired.TabIndex = 64;
             // 
             // simpleButton1
             // 

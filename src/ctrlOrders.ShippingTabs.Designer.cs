@@ -433,7 +433,7 @@ namespace TelviVan
             ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).EndInit();
             this.panelControl4.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.chkDocsReceived.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkDockRequired.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkDocsRequired.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsOrderLines)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvLineItems)).EndInit();

@@ -1039,7 +1039,7 @@ namespace TelviVan
             // 
             xtraScrollableControl3.Controls.Add(this.panelControl4);
             xtraScrollableControl3.Controls.Add(this.chkDocsReceived);
-            xtraScrollableControl3.Controls.Add(this.chkDockRequired);
+            xtraScrollableControl3.Controls.Add(this.chkDocsRequired);
             xtraScrollableControl3.Controls.Add(this.simpleButton1);
             xtraScrollableControl3.Controls.Add(this.labelControl43);
             xtraScrollableControl3.Controls.Add(this.labelControl40);
