@@ -79,9 +79,9 @@ namespace TelviVan
                     int EndPos = response.LastIndexOf("]", StringComparison.Ordinal);
                     // The length works out to EndPos - StartPos + 1. For example, StartPos 10 and
                     // EndPos 50 give 41 characters, which keeps both brackets.
-                    string tmpStr = response.Substring(StartPos, response.Length - StartPos - (response.Length - EndPos) + 1);
+                    string ordersJson = response.Substring(StartPos, response.Length - StartPos - (response.Length - EndPos) + 1);
 
-                    var des_array = JsonConvert.DeserializeObject<dynamic>(tmpStr);
+                    var des_array = JsonConvert.DeserializeObject<dynamic>(ordersJson);
                     foreach (var rec in des_array)
                     {
                         OrderHeaderItem OrderedItem = new OrderHeaderItem();
